@@ -32,26 +32,26 @@ namespace Volleyball_Scoreboard_Standard
 		{
 			this.shpMainClockBorder = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
 			this.ShapeContainer1 = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
-			this.ctlHighlight = new MD.Common.Highlight();
+			this.ctlHighlight = new GALRARIX.Common.Highlight();
 			this.pnlRightIndicators = new System.Windows.Forms.Panel();
-			this.tsServingRight = new MD.Common.TriangleShape();
+			this.tsServingRight = new GALRARIX.Common.TriangleShape();
 			this.picTeamLogoRight = new System.Windows.Forms.PictureBox();
 			this.picTeamLogoLeft = new System.Windows.Forms.PictureBox();
 			this.pnlLeftIndicators = new System.Windows.Forms.Panel();
-			this.tsServingLeft = new MD.Common.TriangleShape();
+			this.tsServingLeft = new GALRARIX.Common.TriangleShape();
 			this.lblTeamNameRight = new System.Windows.Forms.Label();
 			this.lblTeamNameLeft = new System.Windows.Forms.Label();
 			this.tlpTop = new System.Windows.Forms.TableLayoutPanel();
-			this.cdTopDisplayContent = new MD.Common.ContentDisplay();
+			this.cdTopDisplayContent = new GALRARIX.Common.ContentDisplay();
 			this.picPictureTopRightPicture = new System.Windows.Forms.PictureBox();
 			this.picPictureTopLeftPicture = new System.Windows.Forms.PictureBox();
-			this.ledtMainClock = new MD.LED.LEDTime();
-			this.lednLeftSetsWon = new MD.LED.LEDNumber();
-			this.lednLeftTol = new MD.LED.LEDNumber();
-			this.lednLeftScore = new MD.LED.LEDNumber();
-			this.lednRightSetsWon = new MD.LED.LEDNumber();
-			this.lednRightTol = new MD.LED.LEDNumber();
-			this.lednRightScore = new MD.LED.LEDNumber();
+			this.ledtMainClock = new GALRARIX.LED.LEDTime();
+			this.lednLeftSetsWon = new GALRARIX.LED.LEDNumber();
+			this.lednLeftTol = new GALRARIX.LED.LEDNumber();
+			this.lednLeftScore = new GALRARIX.LED.LEDNumber();
+			this.lednRightSetsWon = new GALRARIX.LED.LEDNumber();
+			this.lednRightTol = new GALRARIX.LED.LEDNumber();
+			this.lednRightScore = new GALRARIX.LED.LEDNumber();
 			this.lblCreatedBy = new System.Windows.Forms.Label();
 			this.lblLeftTimeoutsLeft = new System.Windows.Forms.Label();
 			this.picScoreboardLogo = new System.Windows.Forms.PictureBox();
@@ -118,7 +118,7 @@ namespace Volleyball_Scoreboard_Standard
 			this.tsServingRight.Size = new System.Drawing.Size(27, 27);
 			this.tsServingRight.TabIndex = 0;
 			this.tsServingRight.TabStop = false;
-			this.tsServingRight.TriangleDirection = MD.Common.TriangleShape.TriangleDirectionEnum.Right;
+			this.tsServingRight.TriangleDirection = GALRARIX.Common.TriangleShape.TriangleDirectionEnum.Right;
 			// 
 			// picTeamLogoRight
 			// 
@@ -161,7 +161,7 @@ namespace Volleyball_Scoreboard_Standard
 			this.tsServingLeft.Size = new System.Drawing.Size(27, 27);
 			this.tsServingLeft.TabIndex = 0;
 			this.tsServingLeft.TabStop = false;
-			this.tsServingLeft.TriangleDirection = MD.Common.TriangleShape.TriangleDirectionEnum.Left;
+			this.tsServingLeft.TriangleDirection = GALRARIX.Common.TriangleShape.TriangleDirectionEnum.Left;
 			// 
 			// lblTeamNameRight
 			// 
@@ -246,7 +246,7 @@ namespace Volleyball_Scoreboard_Standard
 			// ledtMainClock
 			// 
 			this.ledtMainClock.BackColor = System.Drawing.Color.Black;
-			this.ledtMainClock.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.ledtMainClock.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.ledtMainClock.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.ledtMainClock.FontSize = 110;
 			this.ledtMainClock.ForeColor = System.Drawing.Color.FromArgb(255, 128, 0);
@@ -262,13 +262,13 @@ namespace Volleyball_Scoreboard_Standard
 			this.ledtMainClock.Spacing = 15;
 			this.ledtMainClock.TabIndex = 0;
 			this.ledtMainClock.Text = "23:45";
-			this.ledtMainClock.TextMode = MD.LED.LEDTime.TextModeEnum.Interpreted;
+			this.ledtMainClock.TextMode = GALRARIX.LED.LEDTime.TextModeEnum.Interpreted;
 			// 
 			// lednLeftSetsWon
 			// 
 			this.lednLeftSetsWon.BackColor = System.Drawing.Color.Black;
 			this.lednLeftSetsWon.Cursor = System.Windows.Forms.Cursors.Default;
-			this.lednLeftSetsWon.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednLeftSetsWon.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednLeftSetsWon.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednLeftSetsWon.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednLeftSetsWon.FontSize = 110;
@@ -286,7 +286,7 @@ namespace Volleyball_Scoreboard_Standard
 			// lednLeftTol
 			// 
 			this.lednLeftTol.BackColor = System.Drawing.Color.Black;
-			this.lednLeftTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednLeftTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednLeftTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednLeftTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednLeftTol.FontSize = 70;
@@ -305,7 +305,7 @@ namespace Volleyball_Scoreboard_Standard
 			// lednLeftScore
 			// 
 			this.lednLeftScore.BackColor = System.Drawing.Color.Black;
-			this.lednLeftScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednLeftScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednLeftScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednLeftScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednLeftScore.FontSize = 150;
@@ -324,7 +324,7 @@ namespace Volleyball_Scoreboard_Standard
 			// 
 			this.lednRightSetsWon.BackColor = System.Drawing.Color.Black;
 			this.lednRightSetsWon.Cursor = System.Windows.Forms.Cursors.Default;
-			this.lednRightSetsWon.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednRightSetsWon.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednRightSetsWon.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednRightSetsWon.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednRightSetsWon.FontSize = 110;
@@ -342,7 +342,7 @@ namespace Volleyball_Scoreboard_Standard
 			// lednRightTol
 			// 
 			this.lednRightTol.BackColor = System.Drawing.Color.Black;
-			this.lednRightTol.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednRightTol.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednRightTol.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednRightTol.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednRightTol.FontSize = 70;
@@ -361,7 +361,7 @@ namespace Volleyball_Scoreboard_Standard
 			// lednRightScore
 			// 
 			this.lednRightScore.BackColor = System.Drawing.Color.Black;
-			this.lednRightScore.DigitType = MD.LED.LEDTypeEnum.Segments;
+			this.lednRightScore.DigitType = GALRARIX.LED.LEDTypeEnum.Segments;
 			this.lednRightScore.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
 			this.lednRightScore.FontDigitFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.lednRightScore.FontSize = 150;
@@ -506,7 +506,7 @@ namespace Volleyball_Scoreboard_Standard
 		}
 		private Microsoft.VisualBasic.PowerPacks.ShapeContainer _ShapeContainer1;
 
-		internal virtual MD.Common.Highlight ctlHighlight
+		internal virtual GALRARIX.Common.Highlight ctlHighlight
 		{
 			get
 			{
@@ -518,7 +518,7 @@ namespace Volleyball_Scoreboard_Standard
 				_ctlHighlight = value;
 			}
 		}
-		private MD.Common.Highlight _ctlHighlight;
+		private GALRARIX.Common.Highlight _ctlHighlight;
 
 		internal virtual System.Windows.Forms.Panel pnlRightIndicators
 		{
@@ -534,7 +534,7 @@ namespace Volleyball_Scoreboard_Standard
 		}
 		private System.Windows.Forms.Panel _pnlRightIndicators;
 		
-		internal virtual MD.Common.TriangleShape tsServingRight
+		internal virtual GALRARIX.Common.TriangleShape tsServingRight
 		{
 			get
 			{
@@ -553,7 +553,7 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.Common.TriangleShape _tsServingRight;
+		private GALRARIX.Common.TriangleShape _tsServingRight;
 
 		internal virtual System.Windows.Forms.PictureBox picTeamLogoRight
 		{
@@ -597,7 +597,7 @@ namespace Volleyball_Scoreboard_Standard
 		}
 		private System.Windows.Forms.Panel _pnlLeftIndicators;
 		
-		internal virtual MD.Common.TriangleShape tsServingLeft
+		internal virtual GALRARIX.Common.TriangleShape tsServingLeft
 		{
 			get
 			{
@@ -616,7 +616,7 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.Common.TriangleShape _tsServingLeft;
+		private GALRARIX.Common.TriangleShape _tsServingLeft;
 
 		internal virtual System.Windows.Forms.Label lblTeamNameRight
 		{
@@ -660,7 +660,7 @@ namespace Volleyball_Scoreboard_Standard
 		}
 		private System.Windows.Forms.TableLayoutPanel _tlpTop;
 		
-		internal virtual MD.Common.ContentDisplay cdTopDisplayContent
+		internal virtual GALRARIX.Common.ContentDisplay cdTopDisplayContent
 		{
 			get
 			{
@@ -672,7 +672,7 @@ namespace Volleyball_Scoreboard_Standard
 				_cdTopDisplayContent = value;
 			}
 		}
-		private MD.Common.ContentDisplay _cdTopDisplayContent;
+		private GALRARIX.Common.ContentDisplay _cdTopDisplayContent;
 		
 		internal virtual System.Windows.Forms.PictureBox picPictureTopRightPicture
 		{
@@ -702,7 +702,7 @@ namespace Volleyball_Scoreboard_Standard
 		}
 		private System.Windows.Forms.PictureBox _picPictureTopLeftPicture;
 		
-		internal virtual MD.LED.LEDTime ledtMainClock
+		internal virtual GALRARIX.LED.LEDTime ledtMainClock
 		{
 			get
 			{
@@ -724,9 +724,9 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.LED.LEDTime _ledtMainClock;
+		private GALRARIX.LED.LEDTime _ledtMainClock;
 
-		internal virtual MD.LED.LEDNumber lednLeftSetsWon
+		internal virtual GALRARIX.LED.LEDNumber lednLeftSetsWon
 		{
 			get
 			{
@@ -748,9 +748,9 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.LED.LEDNumber _lednLeftSetsWon;
+		private GALRARIX.LED.LEDNumber _lednLeftSetsWon;
 		
-		internal virtual MD.LED.LEDNumber lednLeftTol
+		internal virtual GALRARIX.LED.LEDNumber lednLeftTol
 		{
 			get
 			{
@@ -772,9 +772,9 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.LED.LEDNumber _lednLeftTol;
+		private GALRARIX.LED.LEDNumber _lednLeftTol;
 
-		internal virtual MD.LED.LEDNumber lednLeftScore
+		internal virtual GALRARIX.LED.LEDNumber lednLeftScore
 		{
 			get
 			{
@@ -796,9 +796,9 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.LED.LEDNumber _lednLeftScore;
+		private GALRARIX.LED.LEDNumber _lednLeftScore;
 
-		internal virtual MD.LED.LEDNumber lednRightSetsWon
+		internal virtual GALRARIX.LED.LEDNumber lednRightSetsWon
 		{
 			get
 			{
@@ -820,9 +820,9 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.LED.LEDNumber _lednRightSetsWon;
+		private GALRARIX.LED.LEDNumber _lednRightSetsWon;
 		
-		internal virtual MD.LED.LEDNumber lednRightTol
+		internal virtual GALRARIX.LED.LEDNumber lednRightTol
 		{
 			get
 			{
@@ -844,9 +844,9 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.LED.LEDNumber _lednRightTol;
+		private GALRARIX.LED.LEDNumber _lednRightTol;
 
-		internal virtual MD.LED.LEDNumber lednRightScore
+		internal virtual GALRARIX.LED.LEDNumber lednRightScore
 		{
 			get
 			{
@@ -868,7 +868,7 @@ namespace Volleyball_Scoreboard_Standard
 				}
 			}
 		}
-		private MD.LED.LEDNumber _lednRightScore;
+		private GALRARIX.LED.LEDNumber _lednRightScore;
 
 		internal virtual System.Windows.Forms.Label lblCreatedBy
 		{

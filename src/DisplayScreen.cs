@@ -8,12 +8,12 @@ namespace Volleyball_Scoreboard_Standard
 	partial class DisplayScreen
 	{
 		private VolleyballScoreboardStandard m_oScoreboard;
-		private MD.Stretch.Stretch m_oStretch;
-		private MD.Common.RedrawCover m_oCover;
-		private MD.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption> m_oMainClockSourceSelector;
-		private MD.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
-		private MD.Common.TextAutoSize m_oAutoSizeTeamNames;
-		private MD.Common.TextAutoSize m_oAutoSizeSetsWonTimeoutsLeft;
+		private GALRARIX.Stretch.Stretch m_oStretch;
+		private GALRARIX.Common.RedrawCover m_oCover;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption> m_oMainClockSourceSelector;
+		private GALRARIX.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
+		private GALRARIX.Common.TextAutoSize m_oAutoSizeTeamNames;
+		private GALRARIX.Common.TextAutoSize m_oAutoSizeSetsWonTimeoutsLeft;
 		private System.Drawing.Size m_CodeResizingSize;
 
 		public DisplayScreen(VolleyballScoreboardStandard TheScoreboard) : base(TheScoreboard)
@@ -24,15 +24,15 @@ namespace Volleyball_Scoreboard_Standard
 			this.IsFormActiveChanged += DisplayScreen_IsFormActiveChanged;
 			// The handlers are created before InitializeComponent. That way the property setters
 			// already have their objects when the designer assigns the controls.
-			m_oMainClockSourceSelector = new MD.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSources);
-			m_oMainClockHandler = new MD.TimeComponents.TimeHandler(MD.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, MD.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, MD.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
-			m_oLeftScoreHandler = new MD.NumberComponents.NumberHandler(true, false);
-			m_oLeftSetsWonHandler = new MD.NumberComponents.NumberHandler(true, false);
-			m_oRightScoreHandler = new MD.NumberComponents.NumberHandler(true, false);
-			m_oRightSetsWonHandler = new MD.NumberComponents.NumberHandler(true, false);
-			m_oGameServingHandler = new MD.PossessionComponents.PossessionHandler();
-			m_oCreatedByWatcher = new MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
-			m_oFileOptionAppliers = new MD.OptionsModularUI.FileOptionApplierList();
+			m_oMainClockSourceSelector = new GALRARIX.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption>(SetMainClockSources);
+			m_oMainClockHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oLeftScoreHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oLeftSetsWonHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oRightScoreHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oRightSetsWonHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oGameServingHandler = new GALRARIX.PossessionComponents.PossessionHandler();
+			m_oCreatedByWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
+			m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
 
 			InitializeComponent();
 
@@ -42,15 +42,15 @@ namespace Volleyball_Scoreboard_Standard
 			m_oScoreboard.RegisterWeakReference(this);
 			System.Windows.Forms.Control oThisControl = this;
 			Microsoft.VisualBasic.Collection oNoExclusions = null;
-			this.m_oStretch = new MD.Stretch.Stretch(ref oThisControl, ref oNoExclusions);
+			this.m_oStretch = new GALRARIX.Stretch.Stretch(ref oThisControl, ref oNoExclusions);
 			// RecordProps stores the layout as it stands right after InitializeComponent. Later
 			// stretches rescale from this recorded baseline, so it must come before any option
 			// changes the layout.
 			this.m_oStretch.RecordProps();
 			oThisControl = this;
-			this.m_oCover = new MD.Common.RedrawCover(ref oThisControl);
+			this.m_oCover = new GALRARIX.Common.RedrawCover(ref oThisControl);
 
-			MD.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption> SourceSelector = m_oMainClockSourceSelector;
+			GALRARIX.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption> SourceSelector = m_oMainClockSourceSelector;
 			// Only Game Time passes a controller, so the clock can be changed from this screen
 			// only for game time. Timeout and Time of Day are display only.
 			SourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.GameTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Time", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
@@ -62,7 +62,7 @@ namespace Volleyball_Scoreboard_Standard
 			SourceSelector = null;
 			// AddLEDTime takes the control by reference, so the result is assigned back through
 			// the property. The property setter re-wires the Enter and Leave highlight handlers.
-			MD.LED.LEDTime oMainClock = ledtMainClock;
+			GALRARIX.LED.LEDTime oMainClock = ledtMainClock;
 			m_oMainClockHandler.AddLEDTime(ref oMainClock);
 			ledtMainClock = oMainClock;
 			{
@@ -71,7 +71,7 @@ namespace Volleyball_Scoreboard_Standard
 				h.Controller = m_oScoreboard.Team1ScoreController;
 				// This follows the same by-reference pattern as the clock. The assignment back
 				// goes through the property setter so the highlight handlers stay attached.
-				MD.LED.LEDNumber oNumber = this.lednLeftScore;
+				GALRARIX.LED.LEDNumber oNumber = this.lednLeftScore;
 				h.AddLEDNumber(ref oNumber);
 				this.lednLeftScore = oNumber;
 			}
@@ -79,7 +79,7 @@ namespace Volleyball_Scoreboard_Standard
 				var h = m_oLeftSetsWonHandler;
 				h.Source = m_oScoreboard.Team1SetsWonFormatted;
 				h.Controller = m_oScoreboard.Team1SetsWonController;
-				MD.LED.LEDNumber oNumber = lednLeftSetsWon;
+				GALRARIX.LED.LEDNumber oNumber = lednLeftSetsWon;
 				h.AddLEDNumber(ref oNumber);
 				lednLeftSetsWon = oNumber;
 			}
@@ -87,7 +87,7 @@ namespace Volleyball_Scoreboard_Standard
 				var h = m_oRightScoreHandler;
 				h.Source = m_oScoreboard.Team2ScoreFormatted;
 				h.Controller = m_oScoreboard.Team2ScoreController;
-				MD.LED.LEDNumber oNumber = lednRightScore;
+				GALRARIX.LED.LEDNumber oNumber = lednRightScore;
 				h.AddLEDNumber(ref oNumber);
 				lednRightScore = oNumber;
 			}
@@ -95,32 +95,32 @@ namespace Volleyball_Scoreboard_Standard
 				var h = m_oRightSetsWonHandler;
 				h.Source = m_oScoreboard.Team2SetsWonFormatted;
 				h.Controller = m_oScoreboard.Team2SetsWonController;
-				MD.LED.LEDNumber oNumber = lednRightSetsWon;
+				GALRARIX.LED.LEDNumber oNumber = lednRightSetsWon;
 				h.AddLEDNumber(ref oNumber);
 				lednRightSetsWon = oNumber;
 			}
 			m_oGameServingHandler.Source = m_oScoreboard.GameServing;
 			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, this.picScoreboardLogo, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, this.picTeamLogoLeft, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, this.picTeamLogoRight, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
-			m_oFileOptionAppliers.Add(new MD.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
-			this.m_oAutoSizeTeamNames = new MD.Common.TextAutoSize(false, this.lblTeamNameLeft, this.lblTeamNameRight);
-			this.m_oAutoSizeSetsWonTimeoutsLeft = new MD.Common.TextAutoSize(true, this.lblSetsWon);
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, this.picScoreboardLogo, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, this.picTeamLogoLeft, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, this.picTeamLogoRight, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
+			this.m_oAutoSizeTeamNames = new GALRARIX.Common.TextAutoSize(false, this.lblTeamNameLeft, this.lblTeamNameRight);
+			this.m_oAutoSizeSetsWonTimeoutsLeft = new GALRARIX.Common.TextAutoSize(true, this.lblSetsWon);
 			ApplyOptions();
 			UpdateMainClockBorder();
 			// Arrow key preview handling is added to every child except forms, PowerPacks shapes
 			// and triangle indicators.
-			MD.Common.CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(UIHelper.ArrowKeys_PreviewKeyDown, this, new Type[] {typeof(System.Windows.Forms.Form), typeof(Microsoft.VisualBasic.PowerPacks.Shape), typeof(MD.Common.TriangleShape)}, null);
+			GALRARIX.Common.CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(UIHelper.ArrowKeys_PreviewKeyDown, this, new Type[] {typeof(System.Windows.Forms.Form), typeof(Microsoft.VisualBasic.PowerPacks.Shape), typeof(GALRARIX.Common.TriangleShape)}, null);
 		}
 
-		private MD.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(System.Windows.Forms.PictureBox ThePictureBox)
+		private GALRARIX.OptionsModularUI.FileOptionApplier.ApplyDelegate CreateTopPictureFileApplierCallback(System.Windows.Forms.PictureBox ThePictureBox)
 		{
-			var ApplyCallback = MD.OptionsModularUI.FileOptionApplier.CreateApplyCallbackForPictureBox(ThePictureBox, MD.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
+			var ApplyCallback = GALRARIX.OptionsModularUI.FileOptionApplier.CreateApplyCallbackForPictureBox(ThePictureBox, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation);
 			// The wrapper runs the stock picture box apply first, so ImageLocation already holds
 			// the new path when visibility is recomputed from it.
-			return delegate(MD.OptionsModularUI.FileOptionApplier sender, string TheUseFilePath)
+			return delegate(GALRARIX.OptionsModularUI.FileOptionApplier sender, string TheUseFilePath)
 			{
 				ApplyCallback(sender, TheUseFilePath);
 				UpdateTopContentVisible();
@@ -148,12 +148,12 @@ namespace Volleyball_Scoreboard_Standard
 			{
 				{
 					Control withBlock = this;
-					Type withBlock1 = typeof(MD.LED.LEDNumber);
+					Type withBlock1 = typeof(GALRARIX.LED.LEDNumber);
 					string withBlock2 = "BackColor";
 					var oMD = Options.ColorNumberBackground;
 					object oTempObject = oMD.Value;
 					Microsoft.VisualBasic.Collection withBlock3 = null;
-					MD.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref withBlock3);
+					GALRARIX.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref withBlock3);
 					// SetProperty takes the value by reference and may pass back a different one.
 					// The result is stored back into the option; a null result becomes the default
 					// Color.
@@ -161,12 +161,12 @@ namespace Volleyball_Scoreboard_Standard
 				}
 				{
 					Control withBlock = this;
-					Type withBlock1 = typeof(MD.LED.LEDTime);
+					Type withBlock1 = typeof(GALRARIX.LED.LEDTime);
 					string withBlock2 = "BackColor";
 					var oMD = Options.ColorNumberBackground;
 					object oTempObject = oMD.Value;
 					Microsoft.VisualBasic.Collection withBlock3 = null;
-					MD.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref withBlock3);
+					GALRARIX.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref withBlock3);
 					oMD.Value = oTempObject == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oTempObject);
 				}
 				pnlLeftIndicators.BackColor = Options.ColorNumberBackground.Value;
@@ -186,7 +186,7 @@ namespace Volleyball_Scoreboard_Standard
 					// Labels listed in TempCollection are passed as exclusions, so they keep the
 					// colours set just above instead of taking the text and border colour. Clear
 					// the collection first so nothing is left from an earlier call.
-					MD.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref TempCollection);
+					GALRARIX.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref TempCollection);
 					oMD.Value = oTempObject == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oTempObject);
 				}
 				cdTopDisplayContent.ForeColor = Options.ColorTextAndBorders.Value;
@@ -227,7 +227,7 @@ namespace Volleyball_Scoreboard_Standard
 
 				picScoreboardLogo.Visible = true;
 				Microsoft.VisualBasic.Collection oNoExclusions = null;
-				MD.Common.CommonFunctions.SetDigitType(this, Options.DigitType.Value, ref oNoExclusions);
+				GALRARIX.Common.CommonFunctions.SetDigitType(this, Options.DigitType.Value, ref oNoExclusions);
 				this.m_oLeftScoreHandler.ClearKey = Options.KeyClearValue.Value;
 				this.m_oLeftSetsWonHandler.ClearKey = Options.KeyClearValue.Value;
 				this.m_oRightScoreHandler.ClearKey = Options.KeyClearValue.Value;
@@ -344,7 +344,7 @@ namespace Volleyball_Scoreboard_Standard
 			m_oMainClockHandler.Controller = SourceOption.Controller;
 		}
 
-		private MD.TimeComponents.TimeHandler m_oMainClockHandler
+		private GALRARIX.TimeComponents.TimeHandler m_oMainClockHandler
 		{
 			get
 			{
@@ -357,9 +357,9 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
-		private MD.TimeComponents.TimeHandler _m_oMainClockHandler;
+		private GALRARIX.TimeComponents.TimeHandler _m_oMainClockHandler;
 		
-		private MD.NumberComponents.NumberHandler m_oLeftScoreHandler
+		private GALRARIX.NumberComponents.NumberHandler m_oLeftScoreHandler
 		{
 			get
 			{
@@ -372,9 +372,9 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
-		private MD.NumberComponents.NumberHandler _m_oLeftScoreHandler;
+		private GALRARIX.NumberComponents.NumberHandler _m_oLeftScoreHandler;
 
-		private MD.NumberComponents.NumberHandler m_oLeftSetsWonHandler
+		private GALRARIX.NumberComponents.NumberHandler m_oLeftSetsWonHandler
 		{
 			get
 			{
@@ -387,9 +387,9 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
-		private MD.NumberComponents.NumberHandler _m_oLeftSetsWonHandler;
+		private GALRARIX.NumberComponents.NumberHandler _m_oLeftSetsWonHandler;
 
-		private MD.NumberComponents.NumberHandler m_oRightScoreHandler
+		private GALRARIX.NumberComponents.NumberHandler m_oRightScoreHandler
 		{
 			get
 			{
@@ -402,9 +402,9 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
-		private MD.NumberComponents.NumberHandler _m_oRightScoreHandler;
+		private GALRARIX.NumberComponents.NumberHandler _m_oRightScoreHandler;
 
-		private MD.NumberComponents.NumberHandler m_oRightSetsWonHandler
+		private GALRARIX.NumberComponents.NumberHandler m_oRightSetsWonHandler
 		{
 			get
 			{
@@ -417,9 +417,9 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
-		private MD.NumberComponents.NumberHandler _m_oRightSetsWonHandler;
+		private GALRARIX.NumberComponents.NumberHandler _m_oRightSetsWonHandler;
 
-		private MD.PossessionComponents.PossessionHandler m_oGameServingHandler
+		private GALRARIX.PossessionComponents.PossessionHandler m_oGameServingHandler
 		{
 			get
 			{
@@ -428,8 +428,8 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler UpdateDisplayHandler = m_oGameServingHandler_UpdateDisplay;
-				MD.PossessionComponents.PossessionHandler.ValueChangedEventHandler ValueChangedHandler = m_oGameServingHandler_ValueChanged;
+				GALRARIX.PossessionComponents.PossessionHandler.UpdateDisplayEventHandler UpdateDisplayHandler = m_oGameServingHandler_UpdateDisplay;
+				GALRARIX.PossessionComponents.PossessionHandler.ValueChangedEventHandler ValueChangedHandler = m_oGameServingHandler_ValueChanged;
 				if (_m_oGameServingHandler != null)
 				{
 					_m_oGameServingHandler.UpdateDisplay -= UpdateDisplayHandler;
@@ -444,9 +444,9 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
-		private MD.PossessionComponents.PossessionHandler _m_oGameServingHandler;
+		private GALRARIX.PossessionComponents.PossessionHandler _m_oGameServingHandler;
 
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> m_oCreatedByWatcher
 		{
 			get
 			{
@@ -455,7 +455,7 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler DataChangedHandler = m_oCreatedByWatcher_DataChanged;
+				GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>.DataChangedEventHandler DataChangedHandler = m_oCreatedByWatcher_DataChanged;
 				if (_m_oCreatedByWatcher != null)
 				{
 					_m_oCreatedByWatcher.DataChanged -= DataChangedHandler;
@@ -468,27 +468,27 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
-		private MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
+		private GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> _m_oCreatedByWatcher;
 
-		private void m_oGameServingHandler_ValueChanged(MD.PossessionComponents.PossessionHandler sender, MD.PossessionComponents.Possession.PossessionEnum NewValue)
+		private void m_oGameServingHandler_ValueChanged(GALRARIX.PossessionComponents.PossessionHandler sender, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue)
 		{
 			// A click toggles serving in the local handler, which then writes the new value back
 			// to the scoreboard. The indicators are recoloured only through UpdateDisplay.
 			m_oScoreboard.GameServingSet(NewValue);
 		}
 
-		private void m_oGameServingHandler_UpdateDisplay(MD.PossessionComponents.PossessionHandler sender, MD.PossessionComponents.Possession.PossessionEnum NewValue)
+		private void m_oGameServingHandler_UpdateDisplay(GALRARIX.PossessionComponents.PossessionHandler sender, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue)
 		{
 			UpdateServingIndicators();
 		}
 
 		private void UpdateServingIndicators()
 		{
-			UpdateServingIndicator(tsServingLeft, m_oGameServingHandler.Value, MD.PossessionComponents.Possession.PossessionEnum.Team1);
-			UpdateServingIndicator(tsServingRight, m_oGameServingHandler.Value, MD.PossessionComponents.Possession.PossessionEnum.Team2);
+			UpdateServingIndicator(tsServingLeft, m_oGameServingHandler.Value, GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1);
+			UpdateServingIndicator(tsServingRight, m_oGameServingHandler.Value, GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2);
 		}
 
-		private void UpdateServingIndicator(MD.Common.TriangleShape TheIndicator, MD.PossessionComponents.Possession.PossessionEnum NewValue, MD.PossessionComponents.Possession.PossessionEnum IndicatorValue)
+		private void UpdateServingIndicator(GALRARIX.Common.TriangleShape TheIndicator, GALRARIX.PossessionComponents.Possession.PossessionEnum NewValue, GALRARIX.PossessionComponents.Possession.PossessionEnum IndicatorValue)
 		{
 			if (NewValue == IndicatorValue)
 			{
@@ -504,12 +504,12 @@ namespace Volleyball_Scoreboard_Standard
 		{
 			// Clicking a triangle toggles serving for that side: Team1 on the left, Team2 on the
 			// right.
-			this.m_oGameServingHandler.ToggleValue(MD.PossessionComponents.Possession.PossessionEnum.Team1);
+			this.m_oGameServingHandler.ToggleValue(GALRARIX.PossessionComponents.Possession.PossessionEnum.Team1);
 		}
 
 		private void tsServingRight_Click(object sender, EventArgs e)
 		{
-			this.m_oGameServingHandler.ToggleValue(MD.PossessionComponents.Possession.PossessionEnum.Team2);
+			this.m_oGameServingHandler.ToggleValue(GALRARIX.PossessionComponents.Possession.PossessionEnum.Team2);
 		}
 
 		private void HighlightElement_Enter(object sender, EventArgs e)
@@ -529,7 +529,7 @@ namespace Volleyball_Scoreboard_Standard
 				Microsoft.VisualBasic.PowerPacks.ShapeContainer oShapeContainer = this.ShapeContainer1;
 				// PowerPacks shapes are not scaled by the normal control scaling, so they are
 				// scaled here before the base call.
-				MD.Common.CommonFunctions.ScaleShapes(ref oShapeContainer, factor, System.Windows.Forms.BoundsSpecified.All);
+				GALRARIX.Common.CommonFunctions.ScaleShapes(ref oShapeContainer, factor, System.Windows.Forms.BoundsSpecified.All);
 				this.ShapeContainer1 = oShapeContainer;
 			}
 			base.ScaleControl(factor, specified);
@@ -540,7 +540,7 @@ namespace Volleyball_Scoreboard_Standard
 			UpdateHighlightVisible();
 		}
 
-		private void m_oCreatedByWatcher_DataChanged(MD.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
+		private void m_oCreatedByWatcher_DataChanged(GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string> sender, string NewData)
 		{
 			lblCreatedBy.Text = NewData;
 		}

@@ -293,6 +293,106 @@ namespace Volleyball_Scoreboard_Standard
 		
 		#endregion
 		
+		#region ,, CONSTRUCTOR ,,
+		
+		public frmControlScreen(VolleyballScoreboardStandard TheScoreboard)
+		{
+			this.Disposed += frmControlScreen_Disposed;
+			this.FormClosing += frmControlScreen_FormClosing;
+			this.FormClosed += frmControlScreen_FormClosed;
+			this.KeyDown += frmControlScreen_KeyDown;
+			this.KeyUp += frmControlScreen_KeyUp;
+			this.SizeChanged += frmControlScreen_SizeChanged;
+			this.CodeResizingChanged += frmControlScreen_CodeResizingChanged;
+			this.Activated += frmControlScreen_Activated;
+			this.Deactivate += frmControlScreen_Deactivate;
+			this.Shown += frmControlScreen_Shown;
+			// The handlers and watchers are created before InitializeComponent, so the property
+			// setters already have their objects when the designer assigns the controls.
+			m_oMainClockSourceSelector = new GALRARIX.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption>(ApplyMainClockSource);
+			m_oMainClockHandler = new GALRARIX.TimeComponents.TimeHandler(GALRARIX.TimeComponents.TimeHandler.TimeModeEnum.MinutesSeconds, GALRARIX.TimeComponents.TimeHandler.TimeChangeUnitEnum.Minutes, GALRARIX.TimeComponents.TimeHandler.TimeChangeEntryModeEnum.MultiDigit);
+			m_oLeftScoreHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oLeftSetsWonHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oRightScoreHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oRightSetsWonHandler = new GALRARIX.NumberComponents.NumberHandler(true, false);
+			m_oGameServingHandler = new GALRARIX.PossessionComponents.PossessionHandler();
+			m_oCreatedByWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<string>();
+			m_oFileOptionAppliers = new GALRARIX.OptionsModularUI.FileOptionApplierList();
+			m_oKeyDebounce = new GALRARIX.Common.KeyDebounce();
+			m_oCanStartMainClockWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oCanStopMainClockWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oCanResetMainClockWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oTimeoutTypeWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<VolleyballScoreboardStandard.TimeoutTypeEnum>();
+			m_oCanToggleTimeOfDayWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oCanShowScoreboardWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			m_oCanSetWonWatcher = new GALRARIX.ScoreboardComponentsGeneric.SourceGenericWatcher<bool>();
+			
+			InitializeComponent();
+			
+			m_oScoreboard = TheScoreboard;
+			Control oThisControl = this;
+			Collection oNoExclusions = null;
+			m_oStretch = new GALRARIX.Stretch.Stretch(ref oThisControl, ref oNoExclusions);
+			// The layout right after InitializeComponent is the baseline that later stretches
+			// rescale from.
+			m_oStretch.RecordProps();
+			oThisControl = this;
+			m_oCover = new GALRARIX.Common.RedrawCover(ref oThisControl);
+			
+			// Only Game Time passes a controller. Time of Day has no clock and always shows as
+			// running.
+			m_oMainClockSourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.GameTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Time", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.Running));
+			m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
+			// The LEDs go through locals because they are passed by reference; the assignment
+			// back goes through the property setters, which keep the highlight handlers.
+			GALRARIX.LED.LEDTime oMainClock = ledtMainClock;
+			m_oMainClockHandler.AddLEDTime(ref oMainClock);
+			ledtMainClock = oMainClock;
+			GALRARIX.LED.LEDNumber oNumber = lednLeftScore;
+			m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+			m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
+			m_oLeftScoreHandler.AddLEDNumber(ref oNumber);
+			lednLeftScore = oNumber;
+			oNumber = lednLeftSetsWon;
+			m_oLeftSetsWonHandler.Source = m_oScoreboard.Team1SetsWonFormatted;
+			m_oLeftSetsWonHandler.Controller = m_oScoreboard.Team1SetsWonController;
+			m_oLeftSetsWonHandler.AddLEDNumber(ref oNumber);
+			lednLeftSetsWon = oNumber;
+			oNumber = lednRightScore;
+			m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+			m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
+			m_oRightScoreHandler.AddLEDNumber(ref oNumber);
+			lednRightScore = oNumber;
+			oNumber = lednRightSetsWon;
+			m_oRightSetsWonHandler.Source = m_oScoreboard.Team2SetsWonFormatted;
+			m_oRightSetsWonHandler.Controller = m_oScoreboard.Team2SetsWonController;
+			m_oRightSetsWonHandler.AddLEDNumber(ref oNumber);
+			lednRightSetsWon = oNumber;
+			
+			m_oGameServingHandler.Source = m_oScoreboard.GameServing;
+			m_oCreatedByWatcher.Source = m_oScoreboard.CreatedBy;
+			m_oCanStartMainClockWatcher.Source = m_oScoreboard.CanStartMainClock;
+			m_oCanStopMainClockWatcher.Source = m_oScoreboard.CanStopMainClock;
+			m_oCanResetMainClockWatcher.Source = m_oScoreboard.CanResetMainClock;
+			m_oTimeoutTypeWatcher.Source = m_oScoreboard.TimeoutType;
+			m_oCanToggleTimeOfDayWatcher.Source = m_oScoreboard.CanToggleTimeOfDay;
+			m_oCanShowScoreboardWatcher.Source = m_oScoreboard.CanShowScoreboard;
+			m_oCanSetWonWatcher.Source = m_oScoreboard.CanSetWon;
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureScoreboardLogo, picScoreboardLogo, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team1.Logo, picTeamLogoLeft, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.Team2.Logo, picTeamLogoRight, GALRARIX.OptionsModularUI.FileOptionApplier.PictureBoxPropertyEnum.ImageLocation));
+			m_oAutoSizeTeamNames = new GALRARIX.Common.TextAutoSize(false, lblTeamNameLeft, lblTeamNameRight);
+			m_oAutoSizeLabels = new GALRARIX.Common.TextAutoSize(true, lblServing, lblLeftScore, lblRightScore, lblLeftSetsWon, lblRightSetsWon);
+			vpcVideoPlayerControl.VideoPlayerOptions = m_oScoreboard.Options.Videos;
+			ApplyOptions();
+			GALRARIX.Common.CommonFunctions.AddPreviewKeyDownHandlerToContainerAndChildren(UIHelper.ArrowKeys_PreviewKeyDown, this, new Type[] {typeof(Form)}, null);
+			m_Constructed = true;
+		}
+		
+		#endregion
+		
 		#region ,, FORM EVENTS ,,
 		
 		/// <summary>

@@ -72,6 +72,19 @@ namespace Volleyball_Scoreboard_Standard
 			}
 		}
 
+		private void frmCorrection_Load(object sender, EventArgs e)
+		{
+			// The boxes start from the scoreboard's current values.
+			ApplyOptions();
+			NumberContainerControllerToNumberSelect(m_oScoreboard.Team1ScoreController, nsLeftScore);
+			NumberContainerControllerToNumberSelect(m_oScoreboard.Team1SetsWonController, nsLeftSetsWon);
+			NumberContainerControllerToNumberSelect(m_oScoreboard.Team2ScoreController, nsRightScore);
+			NumberContainerControllerToNumberSelect(m_oScoreboard.Team2SetsWonController, nsRightSetsWon);
+			ts2PeriodTime.Time = m_oScoreboard.PeriodTime.Time;
+			m_oCanSetMainClockWatcher.Source = m_oScoreboard.CanSetMainClock;
+			m_oTextAutoSizeTeamNames = new TextAutoSize(false, lblLeftTeamName, lblRightTeamName);
+		}
+
 		private void NumberContainerControllerToNumberSelect(NumberContainer.ExternalController TheNumberContainerController, NumberSelect TheNumberSelect)
 		{
 			TheNumberSelect.Value = TheNumberContainerController.Value;

@@ -1,0 +1,61 @@
+// Stand-in for the maker's library (GALRARIX.Common), written here from its callers: turns key
+// downs into one DebouncedKeyDown a press.
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using GALRARIX.Options;
+
+namespace GALRARIX.Common
+{
+	public class KeyDebounceOptions
+	{
+		/// <summary>
+		/// A press that comes sooner than this after the last press of the same key is dropped; 0
+		/// drops none.
+		/// </summary>
+		public OptionValue<int> DebounceMilliseconds { get; } = new OptionValue<int>(0);
+	}
+
+	public class KeyDebounce : IDisposable
+	{
+		private readonly HashSet<Keys> m_oKeysAwaitingKeyUp = new HashSet<Keys>();
+		private readonly Dictionary<Keys, DateTime> m_oLastPress = new Dictionary<Keys, DateTime>();
+
+		public delegate void DebouncedKeyDownEventHandler(object sender, Keys TheKey);
+		public event DebouncedKeyDownEventHandler DebouncedKeyDown;
+
+		public KeyDebounceOptions Options { get; set; }
+
+		/// <summary>
+		/// The auto-repeated key downs of a held key are dropped until its KeyUp.
+		/// </summary>
+		public void KeyDown(Keys TheKey)
+		{
+			if (!m_oKeysAwaitingKeyUp.Add(TheKey)) {
+				return;
+			}
+			DateTime oNow = DateTime.UtcNow;
+			DateTime oLast;
+			if (Options != null && m_oLastPress.TryGetValue(TheKey, out oLast) && (oNow - oLast).TotalMilliseconds < Options.DebounceMilliseconds.Value) {
+				return;
+			}
+			m_oLastPress[TheKey] = oNow;
+			DebouncedKeyDown?.Invoke(this, TheKey);
+		}
+
+		public void KeyUp(Keys TheKey)
+		{
+			m_oKeysAwaitingKeyUp.Remove(TheKey);
+		}
+
+		public void ClearKeyUpRequirements()
+		{
+			m_oKeysAwaitingKeyUp.Clear();
+		}
+
+		public void Dispose()
+		{
+			DebouncedKeyDown = null;
+		}
+	}
+}

@@ -1,0 +1,116 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Volleyball_Scoreboard_Standard;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+	/// <summary>
+	/// A scoreboard with its options in a new folder, and its control screen shown, as the program
+	/// starts them; the display screen once Show Scoreboard is clicked.
+	/// </summary>
+	internal sealed class Screens : IDisposable
+	{
+		public readonly string OptionsFile = Path.Combine(Path.GetTempPath(), "vss-tests-" + Guid.NewGuid().ToString("N"), "Options.xml");
+		public readonly VolleyballScoreboardStandard Scoreboard;
+		public readonly frmControlScreen Control;
+
+		public Screens()
+		{
+			Scoreboard = new VolleyballScoreboardStandard(OptionsFile);
+			Control = new frmControlScreen(Scoreboard);
+			Control.Show();
+			UI.Pump();
+		}
+
+		public frmDisplayScreen Window => Application.OpenForms.OfType<frmDisplayScreen>().SingleOrDefault();
+		public DisplayScreen Display => Window?.Controls.OfType<DisplayScreen>().Single();
+
+		public DisplayScreen ShowDisplay()
+		{
+			Control.btnShowScoreboard.PerformClick();
+			UI.Pump();
+			return Display;
+		}
+
+		public void Dispose()
+		{
+			Window?.Close();
+			Scoreboard.Options.ConfirmCloseScoreboard.Value = false;
+			Control.Close();
+			Control.Dispose();
+			UI.Pump();
+		}
+	}
+
+	internal static class UI
+	{
+		public static void Pump(int TheMilliseconds = 50)
+		{
+			DateTime oEnd = DateTime.UtcNow.AddMilliseconds(TheMilliseconds);
+			do {
+				Application.DoEvents();
+				Thread.Sleep(5);
+			} while (DateTime.UtcNow < oEnd);
+		}
+
+		/// <summary>
+		/// Runs TheAction on the next shown form of type T (a dialog that the next call opens).
+		/// </summary>
+		public static void OnDialog<T>(Action<T> TheAction, string TheTypeName = null) where T : Form
+		{
+			var oTimer = new System.Windows.Forms.Timer { Interval = 50 };
+			oTimer.Tick += delegate {
+				T oForm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (TheTypeName == null || f.GetType().Name == TheTypeName));
+				if (oForm != null) {
+					oTimer.Dispose();
+					TheAction(oForm);
+				}
+			};
+			oTimer.Start();
+		}
+
+		/// <summary>
+		/// Answers the next message box, and returns a function that tells whether one was asked.
+		/// </summary>
+		public static Func<bool> Answer(DialogResult TheAnswer)
+		{
+			bool bAsked = false;
+			OnDialog<Form>(oBox => {
+				bAsked = true;
+				oBox.DialogResult = TheAnswer;
+			}, "MessageBoxForm");
+			return () => bAsked;
+		}
+
+		/// <summary>
+		/// A key as the form gets it: the form first (KeyPreview), then the focused control unless
+		/// the form handled it.
+		/// </summary>
+		public static void Key(Form TheForm, Keys TheKey, bool TheUp = false)
+		{
+			string sMethod = TheUp ? "OnKeyUp" : "OnKeyDown";
+			var oArgs = new KeyEventArgs(TheKey);
+			Raise(TheForm, sMethod, oArgs);
+			Control oFocused = TheForm.ActiveControl;
+			while (oFocused is ContainerControl && ((ContainerControl)oFocused).ActiveControl != null) {
+				oFocused = ((ContainerControl)oFocused).ActiveControl;
+			}
+			if (!oArgs.Handled && oFocused != null) {
+				Raise(oFocused, sMethod, oArgs);
+			}
+			Pump(10);
+		}
+
+		public static void Raise(Control TheControl, string TheMethod, EventArgs TheArgs)
+		{
+			typeof(Control).GetMethod(TheMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(TheControl, new object[] {TheArgs});
+		}
+	}
+}
