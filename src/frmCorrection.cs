@@ -83,6 +83,7 @@ namespace Volleyball_Scoreboard_Standard
 			ts2PeriodTime.Time = m_oScoreboard.PeriodTime.Time;
 			m_oCanSetMainClockWatcher.Source = m_oScoreboard.CanSetMainClock;
 			m_oTextAutoSizeTeamNames = new TextAutoSize(false, lblLeftTeamName, lblRightTeamName);
+			m_oTextAutoSizeTeamNames.RefreshFont();
 		}
 
 		private void NumberContainerControllerToNumberSelect(NumberContainer.ExternalController TheNumberContainerController, NumberSelect TheNumberSelect)

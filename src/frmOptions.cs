@@ -25,8 +25,8 @@ namespace Volleyball_Scoreboard_Standard
 			this.ClientSize = new Size(560, 420);
 			this.StartPosition = FormStartPosition.CenterParent;
 			foreach (OptionsTabEnum lTab in Enum.GetValues(typeof(OptionsTabEnum))) {
-				var oPage = new TabPage(lTab.ToString()) { Name = lTab.ToString() };
-				oPage.Controls.Add(new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoScroll = true });
+				var oPage = new TabPage(lTab.ToString()) { Name = lTab.ToString(), AutoScroll = true };
+				oPage.Controls.Add(new TableLayoutPanel { Dock = DockStyle.Top, ColumnCount = 2, AutoSize = true });
 				m_oTabs.TabPages.Add(oPage);
 			}
 			foreach (var oPair in m_oScoreboard.Options.AllOptions()) {

@@ -356,6 +356,10 @@ namespace GALRARIX.Scoreboard
 					}
 					FormBorderStyle = FormBorderStyle.None;
 					WindowState = FormWindowState.Maximized;
+					if (WindowState != FormWindowState.Maximized) {
+						// No window manager maximized it (a bare X display): cover the screen.
+						Bounds = Screen.FromControl(this).Bounds;
+					}
 					m_IsFullScreen = true;
 				} else {
 					WindowState = FormWindowState.Normal;

@@ -28,7 +28,7 @@ namespace GALRARIX.Options
 		private bool m_ShowClearButton;
 		private bool m_ReadOnly;
 		private int m_BoxWidth = 40;
-		private int m_ButtonWidth = 20;
+		private int m_ButtonWidth = 25;
 		private bool m_ButtonWidthAutoSize;
 		private bool m_Initializing;
 		private bool m_ShowingValue;
@@ -374,14 +374,19 @@ namespace GALRARIX.Options
 			e.Handled = true;
 		}
 
+		/// <summary>
+		/// The buttons hand the focus back to the box, so the arrow keys go on working.
+		/// </summary>
 		private void DownButton_Click(object sender, EventArgs e)
 		{
 			StepValue(-1);
+			m_oBox.Focus();
 		}
 
 		private void UpButton_Click(object sender, EventArgs e)
 		{
 			StepValue(1);
+			m_oBox.Focus();
 		}
 
 		private void ClearButton_Click(object sender, EventArgs e)
@@ -390,6 +395,7 @@ namespace GALRARIX.Options
 				return;
 			}
 			IsEmpty = true;
+			m_oBox.Focus();
 		}
 	}
 

@@ -110,7 +110,7 @@ namespace Tests
 
 		public static void Raise(Control TheControl, string TheMethod, EventArgs TheArgs)
 		{
-			typeof(Control).GetMethod(TheMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(TheControl, new object[] {TheArgs});
+			TheControl.GetType().GetMethod(TheMethod, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(TheControl, new object[] {TheArgs});
 		}
 	}
 }
