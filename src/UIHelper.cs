@@ -82,8 +82,8 @@ namespace Volleyball_Scoreboard_Standard
 
 		/// <summary>
 		/// F11 switches full screen; the arrow keys move the selection; B sounds the buzzer until its
-		/// key-up; Space is marked handled here (so a focused button does not click) and acts once
-		/// debounced.
+		/// key-up; Space is marked handled here and at its key-up (so a focused button does not
+		/// click) and acts once debounced.
 		/// </summary>
 		public static bool ExecuteScoreboardActionForKeyDownScoreboardForm(KeyEventArgs e, VolleyballScoreboardStandard TheScoreboard, BaseScoreboardForm TheForm)
 		{
@@ -111,12 +111,20 @@ namespace Volleyball_Scoreboard_Standard
 			return true;
 		}
 
+		/// <summary>
+		/// B stops the buzzer; Space is marked handled, since a focused button clicks on its key-up.
+		/// </summary>
 		public static bool ExecuteScoreboardActionForKeyUpScoreboardForm(KeyEventArgs e, VolleyballScoreboardStandard TheScoreboard, BaseScoreboardForm TheForm)
 		{
-			if (e.KeyCode != Keys.B) {
-				return false;
+			switch (e.KeyCode) {
+				case Keys.B:
+					TheScoreboard.SoundBuzzerStop();
+					break;
+				case Keys.Space:
+					break;
+				default:
+					return false;
 			}
-			TheScoreboard.SoundBuzzerStop();
 			e.Handled = true;
 			return true;
 		}

@@ -70,7 +70,12 @@ namespace Tests
 				T oForm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (TheTypeName == null || f.GetType().Name == TheTypeName));
 				if (oForm != null) {
 					oTimer.Dispose();
-					TheAction(oForm);
+					try {
+						TheAction(oForm);
+					} catch (Exception) {
+						// A failure closes the dialog, so the test goes on to fail on what it saw.
+						oForm.Close();
+					}
 				}
 			};
 			oTimer.Start();

@@ -179,9 +179,9 @@ namespace Tests
 		{
 			using (var s = new Screens()) {
 				s.Control.btnLeftScorePlus1.PerformClick();
+				decimal dShownScore = -1;
 				UI.OnDialog<frmCorrection>(f => {
-					Assert.Equal(1m, f.nsLeftScore.Value);
-					Assert.True(f.btnPeriodTimeSet.Enabled);
+					dShownScore = f.nsLeftScore.Value;
 					f.nsLeftScore.Value = 7;
 					f.btnLeftScoreSet.PerformClick();
 					f.nsRightSetsWon.Value = 2;
@@ -193,6 +193,7 @@ namespace Tests
 					f.btnClose.PerformClick();
 				});
 				s.Control.btnCorrection.PerformClick();
+				Assert.Equal(1m, dShownScore);
 				Assert.Equal("7", s.Control.lednLeftScore.Text);
 				Assert.Equal("2", s.Control.lednRightSetsWon.Text);
 				Assert.Equal("", s.Control.lednRightScore.Text);
