@@ -150,7 +150,7 @@ namespace Volleyball_Scoreboard_Standard
 		{
 			var oElements = new List<Control>();
 			for (Control oControl = TheForm.GetNextControl(null, true); oControl != null; oControl = TheForm.GetNextControl(oControl, true)) {
-				if ((oControl is LEDNumber || oControl is LEDTime) && oControl.CanFocus) {
+				if (oControl is LEDControl && oControl.CanFocus) {
 					oElements.Add(oControl);
 				}
 			}

@@ -72,9 +72,7 @@ namespace GALRARIX.Common
 		{
 			string sPropertyName = "DigitType";
 			object oValue = TheDigitType;
-			Type oType = typeof(GALRARIX.LED.LEDNumber);
-			SetProperty(ref TheContainer, ref oType, ref sPropertyName, ref oValue, ref TheExclusions);
-			oType = typeof(GALRARIX.LED.LEDTime);
+			Type oType = typeof(GALRARIX.LED.LEDControl);
 			SetProperty(ref TheContainer, ref oType, ref sPropertyName, ref oValue, ref TheExclusions);
 		}
 

@@ -320,7 +320,7 @@ namespace Tests
 				Assert.Equal("", s.Control.lednLeftScore.Text);
 				UI.Key(s.Control, Keys.Right);
 				Assert.NotSame(s.Control.lednLeftScore, s.Control.ActiveControl);
-				Assert.True(s.Control.ActiveControl is GALRARIX.LED.LEDNumber || s.Control.ActiveControl is GALRARIX.LED.LEDTime);
+				Assert.IsAssignableFrom<GALRARIX.LED.LEDControl>(s.Control.ActiveControl);
 				UI.Key(s.Control, Keys.Left);
 				Assert.Same(s.Control.lednLeftScore, s.Control.ActiveControl);
 				UI.Key(s.Control, Keys.Space);
