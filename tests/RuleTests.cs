@@ -134,9 +134,11 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AHeldOrQuicklyRepeatedSpaceActsOnce()
+		public void AHeldOrQuicklyRepeatedSpaceActsOnceAndClicksNoButton()
 		{
 			using (var s = new Screens()) {
+				s.Control.btnLeftScorePlus1.Focus();
+				UI.Pump();
 				UI.Key(s.Control, Keys.Space);
 				UI.Key(s.Control, Keys.Space);
 				Assert.True(s.Scoreboard.PeriodTime.Running);
@@ -147,6 +149,7 @@ namespace Tests
 				s.Scoreboard.Options.KeyDebounce.DebounceMilliseconds.Value = 0;
 				UI.Key(s.Control, Keys.Space);
 				Assert.False(s.Scoreboard.PeriodTime.Running);
+				Assert.Equal("0", s.Control.lednLeftScore.Text);
 			}
 		}
 
