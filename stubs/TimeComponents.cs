@@ -72,6 +72,7 @@ namespace GALRARIX.TimeComponents
 			m_StartedAt = DateTime.UtcNow;
 			m_Running = TheRunning;
 			m_oTimer.Enabled = TheRunning;
+			UpdateFormatted();
 			RunningChanged?.Invoke(this, TheRunning);
 		}
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -6,8 +7,10 @@ using System.Threading;
 using System.Windows.Forms;
 using Volleyball_Scoreboard_Standard;
 using Xunit;
+using Xunit.Sdk;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: Tests.EndDialogAnswers]
 
 namespace Tests
 {
@@ -49,8 +52,23 @@ namespace Tests
 		}
 	}
 
+	/// <summary>
+	/// After each test, ends the dialog answers that it set up and that no dialog took, so that
+	/// none of them answers the next test's dialog.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Assembly)]
+	internal sealed class EndDialogAnswersAttribute : BeforeAfterTestAttribute
+	{
+		public override void After(MethodInfo TheMethod)
+		{
+			UI.EndDialogAnswers();
+		}
+	}
+
 	internal static class UI
 	{
+		private static List<System.Windows.Forms.Timer> s_oDialogAnswers = new List<System.Windows.Forms.Timer>();
+
 		public static void Pump(int TheMilliseconds = 50)
 		{
 			DateTime oEnd = DateTime.UtcNow.AddMilliseconds(TheMilliseconds);
@@ -69,6 +87,7 @@ namespace Tests
 			oTimer.Tick += delegate {
 				T oForm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (TheTypeName == null || f.GetType().Name == TheTypeName));
 				if (oForm != null) {
+					s_oDialogAnswers.Remove(oTimer);
 					oTimer.Dispose();
 					try {
 						TheAction(oForm);
@@ -78,7 +97,16 @@ namespace Tests
 					}
 				}
 			};
+			s_oDialogAnswers.Add(oTimer);
 			oTimer.Start();
+		}
+
+		public static void EndDialogAnswers()
+		{
+			foreach (System.Windows.Forms.Timer oTimer in s_oDialogAnswers) {
+				oTimer.Dispose();
+			}
+			s_oDialogAnswers.Clear();
 		}
 
 		/// <summary>

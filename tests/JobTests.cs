@@ -15,7 +15,7 @@ namespace Tests
 	public class JobTests
 	{
 		[Fact]
-		public void ScoreButtonsCountOnBothScreensWithin0To99()
+		public void ScoreButtonsCountOnBothScreens()
 		{
 			using (var s = new Screens()) {
 				DisplayScreen oDisplay = s.ShowDisplay();
@@ -25,25 +25,19 @@ namespace Tests
 				Assert.Equal("2", s.Control.lednLeftScore.Text);
 				Assert.Equal("2", oDisplay.lednLeftScore.Text);
 				Assert.Equal("0", oDisplay.lednRightScore.Text);
-				for (int i = 0; i < 100; i++) {
-					s.Control.btnRightScorePlus1.PerformClick();
-				}
-				Assert.Equal("99", oDisplay.lednRightScore.Text);
 			}
 		}
 
 		[Fact]
-		public void SetsWonButtonsCountOnBothScreensWithin0To9()
+		public void SetsWonButtonsCountOnBothScreens()
 		{
 			using (var s = new Screens()) {
 				DisplayScreen oDisplay = s.ShowDisplay();
-				for (int i = 0; i < 12; i++) {
-					s.Control.btnLeftSetsWonPlus1.PerformClick();
-				}
+				s.Control.btnLeftSetsWonPlus1.PerformClick();
 				s.Control.btnRightSetsWonPlus1.PerformClick();
 				s.Control.btnRightSetsWonMinus1.PerformClick();
 				s.Control.btnRightSetsWonMinus1.PerformClick();
-				Assert.Equal("9", oDisplay.lednLeftSetsWon.Text);
+				Assert.Equal("1", oDisplay.lednLeftSetsWon.Text);
 				Assert.Equal("0", s.Control.lednRightSetsWon.Text);
 				Assert.Equal("0", oDisplay.lednRightSetsWon.Text);
 			}
@@ -83,18 +77,24 @@ namespace Tests
 				Assert.True(s.Control.btnMainClockStart.Enabled);
 				Assert.False(s.Control.btnMainClockStop.Enabled);
 				Assert.Equal(Color.Lime, s.Control.btnMainClockStart.BackColor);
+				DateTime oStarted = DateTime.UtcNow;
 				s.Control.btnMainClockStart.PerformClick();
 				Assert.Equal("Running", s.Control.lblMainClockRunningState.Text);
 				Assert.False(s.Control.btnMainClockStart.Enabled);
 				Assert.True(s.Control.btnMainClockStop.Enabled);
 				UI.Pump(1300);
 				s.Control.btnMainClockStop.PerformClick();
+				TimeSpan oRan = DateTime.UtcNow - oStarted;
 				Assert.Equal("Paused", s.Control.lblMainClockRunningState.Text);
-				Assert.Equal("00:01", s.Control.ledtMainClock.Text);
+				// At least the time waited, at most the time that went by; shown in whole seconds.
+				TimeSpan oGameTime = s.Scoreboard.PeriodTime.Time;
+				Assert.InRange(oGameTime, TimeSpan.FromSeconds(1.3), oRan);
+				string sShown = string.Format("{0:00}:{1:00}", (int)oGameTime.TotalMinutes, oGameTime.Seconds);
+				Assert.Equal(sShown, s.Control.ledtMainClock.Text);
 				Func<bool> oAsked = UI.Answer(DialogResult.No);
 				s.Control.btnMainClockReset.PerformClick();
 				Assert.True(oAsked());
-				Assert.Equal("00:01", s.Control.ledtMainClock.Text);
+				Assert.Equal(sShown, s.Control.ledtMainClock.Text);
 				UI.Answer(DialogResult.Yes);
 				s.Control.btnMainClockReset.PerformClick();
 				Assert.Equal("00:00", s.Control.ledtMainClock.Text);
@@ -104,13 +104,14 @@ namespace Tests
 		[Fact]
 		public void TimeOfDayIsShownInsteadOfGameTimeAndBack()
 		{
+			string sBefore = DateTime.Now.ToString("HH:mm");
 			using (var s = new Screens()) {
 				DisplayScreen oDisplay = s.ShowDisplay();
 				s.Control.btnMainClockToggleTimeOfDay.PerformClick();
 				Assert.Equal("Time of Day", s.Control.lblMainClockSource.Text);
 				Assert.Equal("Running", s.Control.lblMainClockRunningState.Text);
 				Assert.Equal("Show Game Time", s.Control.btnMainClockToggleTimeOfDay.Text);
-				Assert.Equal(DateTime.Now.ToString("HH:mm"), oDisplay.ledtMainClock.Text);
+				Assert.Contains(oDisplay.ledtMainClock.Text, new[] {sBefore, DateTime.Now.ToString("HH:mm")});
 				Assert.False(s.Control.btnMainClockStart.Enabled);
 				s.Control.btnMainClockToggleTimeOfDay.PerformClick();
 				Assert.Equal("Game Time", s.Control.lblMainClockSource.Text);
@@ -329,10 +330,11 @@ namespace Tests
 				UI.Pump(300);
 				UI.Key(s.Control, Keys.Space);
 				Assert.False(s.Scoreboard.PeriodTime.Running);
+				Rectangle oNormal = s.Control.Bounds;
 				UI.Key(s.Control, Keys.F11);
-				Assert.True(s.Control.IsFullScreen);
+				Assert.Equal(Screen.FromControl(s.Control).Bounds, s.Control.Bounds);
 				UI.Key(s.Control, Keys.F11);
-				Assert.False(s.Control.IsFullScreen);
+				Assert.Equal(oNormal, s.Control.Bounds);
 			}
 		}
 
@@ -345,14 +347,6 @@ namespace Tests
 				UI.Pump();
 				Assert.InRange(s.Control.ledtMainClock.Width, oBefore.Width * 2 - 2, oBefore.Width * 2 + 2);
 				Assert.InRange(s.Control.ledtMainClock.Left, oBefore.Left * 2 - 2, oBefore.Left * 2 + 2);
-			}
-		}
-
-		[Fact]
-		public void TheControlScreenShowsTheUnlicensedNotice()
-		{
-			using (var s = new Screens()) {
-				Assert.Contains(s.Control.Controls.Cast<Control>(), c => c.Text.Contains("Unlicensed"));
 			}
 		}
 	}

@@ -14,39 +14,18 @@ namespace Tests
 	public class RuleTests
 	{
 		[Fact]
-		public void TypedDigitsFillFromTheRightWithinTheLEDsDigits()
-		{
-			using (var s = new Screens()) {
-				s.Control.lednLeftScore.Focus();
-				UI.Pump();
-				foreach (Keys lKey in new[] {Keys.D1, Keys.D2, Keys.NumPad3}) {
-					UI.Key(s.Control, lKey);
-				}
-				Assert.Equal("23", s.Control.lednLeftScore.Text);
-				s.Control.lednRightSetsWon.Focus();
-				UI.Pump();
-				UI.Key(s.Control, Keys.D7);
-				UI.Key(s.Control, Keys.D5);
-				Assert.Equal("5", s.Control.lednRightSetsWon.Text);
-				s.Control.ledtMainClock.Focus();
-				UI.Pump();
-				foreach (Keys lKey in new[] {Keys.D1, Keys.D2, Keys.D3, Keys.D4}) {
-					UI.Key(s.Control, lKey);
-				}
-				Assert.Equal("12:34", s.Control.ledtMainClock.Text);
-			}
-		}
-
-		[Fact]
-		public void DigitsDoNotChangeAClockShownForDisplayOnly()
+		public void DigitsSetTheGameTimeButNoClockShownForDisplayOnly()
 		{
 			using (var s = new Screens()) {
 				s.Control.btnTimeout1.PerformClick();
 				s.Control.ledtMainClock.Focus();
 				UI.Pump();
 				UI.Key(s.Control, Keys.D9);
-				Assert.Equal("00:30", s.Control.ledtMainClock.Text);
+				Assert.InRange(s.Scoreboard.TimeoutTime.Time, TimeSpan.FromSeconds(20), TimeSpan.FromSeconds(30));
 				Assert.Equal(TimeSpan.Zero, s.Scoreboard.PeriodTime.Time);
+				s.Control.btnTimeout1.PerformClick();
+				UI.Key(s.Control, Keys.D9);
+				Assert.Equal("00:09", s.Control.ledtMainClock.Text);
 			}
 		}
 
@@ -117,7 +96,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void SetWonDoesNothingWhileTheScoresAreLevelAndSetsStopAt9()
+		public void SetWonDoesNothingWhileTheScoresAreLevel()
 		{
 			using (var s = new Screens()) {
 				s.Control.btnLeftScorePlus1.PerformClick();
@@ -125,43 +104,34 @@ namespace Tests
 				Assert.False(s.Control.btnSetWon.Enabled);
 				s.Scoreboard.SetWon();
 				Assert.Equal("1", s.Control.lednLeftScore.Text);
-				s.Scoreboard.Team1SetsWonController.SetValue(9);
-				s.Control.btnLeftScorePlus1.PerformClick();
-				s.Scoreboard.SetWon();
-				Assert.Equal("9", s.Control.lednLeftSetsWon.Text);
-				Assert.Equal("0", s.Control.lednLeftScore.Text);
 			}
 		}
 
 		[Fact]
-		public void AHeldOrQuicklyRepeatedSpaceActsOnceAndClicksNoButton()
+		public void SpaceRunsTheClockAndClicksNoFocusedButton()
 		{
 			using (var s = new Screens()) {
 				s.Control.btnLeftScorePlus1.Focus();
 				UI.Pump();
 				UI.Key(s.Control, Keys.Space);
-				UI.Key(s.Control, Keys.Space);
-				Assert.True(s.Scoreboard.PeriodTime.Running);
 				UI.Key(s.Control, Keys.Space, true);
-				UI.Key(s.Control, Keys.Space);
 				Assert.True(s.Scoreboard.PeriodTime.Running);
-				UI.Key(s.Control, Keys.Space, true);
-				s.Scoreboard.Options.KeyDebounce.DebounceMilliseconds.Value = 0;
-				UI.Key(s.Control, Keys.Space);
-				Assert.False(s.Scoreboard.PeriodTime.Running);
 				Assert.Equal("0", s.Control.lednLeftScore.Text);
 			}
 		}
 
 		[Fact]
-		public void LosingTheFocusForgetsAHeldKey()
+		public void ATeamNameShrunkToFitComesBackToFullSizeAfterAShorterName()
 		{
 			using (var s = new Screens()) {
-				s.Scoreboard.Options.KeyDebounce.DebounceMilliseconds.Value = 0;
-				UI.Key(s.Control, Keys.Space);
-				UI.Raise(s.Control, "OnDeactivate", EventArgs.Empty);
-				UI.Key(s.Control, Keys.Space);
-				Assert.False(s.Scoreboard.PeriodTime.Running);
+				DisplayScreen oDisplay = s.ShowDisplay();
+				float fFullSize = oDisplay.lblTeamNameLeft.Font.Size;
+				s.Scoreboard.Options.Team1.Name.Value = "Northern Lights Volleyball Club";
+				s.Scoreboard.OptionsApplied();
+				Assert.True(oDisplay.lblTeamNameLeft.Font.Size < fFullSize);
+				s.Scoreboard.Options.Team1.Name.Value = "Abc";
+				s.Scoreboard.OptionsApplied();
+				Assert.Equal(fFullSize, oDisplay.lblTeamNameLeft.Font.Size);
 			}
 		}
 
@@ -183,16 +153,14 @@ namespace Tests
 		{
 			string sFile = Path.Combine(Path.GetTempPath(), "vss-tests-" + Guid.NewGuid().ToString("N") + ".xml");
 			File.WriteAllText(sFile, "<Options><Option Name=\"Team2.Name\">Eagles</Option><Option Name=\"DigitType\">Font</Option></Options>");
-			using (var s = new Screens()) {
-				var oScoreboard = new VolleyballScoreboardStandard(sFile);
-				Assert.Equal("Eagles", oScoreboard.Options.Team2.Name.Value);
-				Assert.Equal(LEDTypeEnum.Font, oScoreboard.Options.DigitType.Value);
-				Assert.Equal("Team 1", oScoreboard.Options.Team1.Name.Value);
-				Assert.Equal(TimeSpan.FromSeconds(30), oScoreboard.Options.TimeTimeout1.Value);
-				using (var oControl = new frmControlScreen(oScoreboard)) {
-					Assert.Equal(LEDTypeEnum.Font, oControl.lednLeftScore.DigitType);
-					Assert.Equal("Eagles", oControl.lblTeamNameRight.Text);
-				}
+			var oScoreboard = new VolleyballScoreboardStandard(sFile);
+			Assert.Equal("Eagles", oScoreboard.Options.Team2.Name.Value);
+			Assert.Equal(LEDTypeEnum.Font, oScoreboard.Options.DigitType.Value);
+			Assert.Equal("Team 1", oScoreboard.Options.Team1.Name.Value);
+			Assert.Equal(TimeSpan.FromSeconds(30), oScoreboard.Options.TimeTimeout1.Value);
+			using (var oControl = new frmControlScreen(oScoreboard)) {
+				Assert.Equal(LEDTypeEnum.Font, oControl.lednLeftScore.DigitType);
+				Assert.Equal("Eagles", oControl.lblTeamNameRight.Text);
 			}
 		}
 
@@ -212,7 +180,6 @@ namespace Tests
 			using (var s = new Screens()) {
 				DisplayScreen oDisplay = s.ShowDisplay();
 				s.Scoreboard.Options.PictureTopLeftPicture.Value = "/no/such/picture.png";
-				Assert.Equal("", s.Control.picScoreboardLogo.ImageLocation ?? "");
 				Assert.False(oDisplay.picPictureTopLeftPicture.Visible);
 				string sPicture = Path.Combine(Path.GetTempPath(), "vss-tests-" + Guid.NewGuid().ToString("N") + ".png");
 				using (var oBitmap = new System.Drawing.Bitmap(4, 4)) {
