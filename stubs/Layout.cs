@@ -47,7 +47,8 @@ namespace GALRARIX.Common
 
 	/// <summary>
 	/// Makes the text of its controls fit their bounds by shrinking their font, from the font
-	/// last set on each control from outside (the wanted font), never above it.
+	/// last set on each control from outside (the wanted font), never above it. A font set from
+	/// outside in the size that the fit gave changes only the wanted family and style.
 	/// </summary>
 	public class TextAutoSize
 	{
@@ -57,6 +58,7 @@ namespace GALRARIX.Common
 		private readonly bool m_WordWrap;
 		private readonly List<Control> m_Controls = new List<Control>();
 		private readonly Dictionary<Control, Font> m_WantedFonts = new Dictionary<Control, Font>();
+		private Dictionary<Control, float> m_FittedSizes = new Dictionary<Control, float>();
 		private bool m_SettingFont;
 
 		public TextAutoSize(bool TheWordWrap, params Control[] TheControls)
@@ -91,6 +93,7 @@ namespace GALRARIX.Common
 						m_SettingFont = false;
 					}
 				}
+				m_FittedSizes[oControl] = oFit.Size;
 			}
 		}
 
@@ -100,7 +103,13 @@ namespace GALRARIX.Common
 				return;
 			}
 			Control oControl = (Control)sender;
-			m_WantedFonts[oControl] = oControl.Font;
+			Font oFont = oControl.Font;
+			float fFittedSize;
+			if (m_FittedSizes.TryGetValue(oControl, out fFittedSize) && Math.Abs(oFont.Size - fFittedSize) < 0.01f) {
+				Font oWanted = m_WantedFonts[oControl];
+				oFont = new Font(oFont.FontFamily, oWanted.Size, oFont.Style, oWanted.Unit);
+			}
+			m_WantedFonts[oControl] = oFont;
 		}
 
 		/// <summary>
@@ -331,10 +340,6 @@ namespace GALRARIX.Scoreboard
 
 		public bool IsClosing {
 			get { return m_IsClosing; }
-		}
-
-		public bool IsFullScreen {
-			get { return m_IsFullScreen; }
 		}
 
 		/// <summary>
