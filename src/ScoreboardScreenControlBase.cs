@@ -8,7 +8,7 @@ namespace Volleyball_Scoreboard_Standard
 	/// </summary>
 	internal class ScoreboardScreenControlBase : UserControl
 	{
-		private readonly VolleyballScoreboardStandard m_oScoreboardBase;
+		private VolleyballScoreboardStandard m_oScoreboardBase;
 		private bool m_CodeResizing;
 		private bool m_IsFormActive;
 
@@ -21,7 +21,12 @@ namespace Volleyball_Scoreboard_Standard
 		{
 			m_oScoreboardBase = TheScoreboard;
 			m_oScoreboardBase.OptionsChanged += m_oScoreboardBase_OptionsChanged;
-			this.Disposed += (sender, e) => m_oScoreboardBase.OptionsChanged -= m_oScoreboardBase_OptionsChanged;
+			this.Disposed += ScoreboardScreenControlBase_Disposed;
+		}
+
+		private void ScoreboardScreenControlBase_Disposed(object sender, System.EventArgs e)
+		{
+			m_oScoreboardBase.OptionsChanged -= m_oScoreboardBase_OptionsChanged;
 		}
 
 		private void m_oScoreboardBase_OptionsChanged(VolleyballScoreboardStandard sender)
@@ -40,7 +45,9 @@ namespace Volleyball_Scoreboard_Standard
 					return;
 				}
 				m_CodeResizing = value;
-				CodeResizingChanged?.Invoke(this, value);
+				if (CodeResizingChanged != null) {
+					CodeResizingChanged(this, value);
+				}
 			}
 		}
 
@@ -51,7 +58,9 @@ namespace Volleyball_Scoreboard_Standard
 					return;
 				}
 				m_IsFormActive = value;
-				IsFormActiveChanged?.Invoke(this, value);
+				if (IsFormActiveChanged != null) {
+					IsFormActiveChanged(this, value);
+				}
 			}
 		}
 	}

@@ -23,56 +23,169 @@ namespace Volleyball_Scoreboard_Standard
 		public delegate void OptionsChangedEventHandler(VolleyballScoreboardStandard sender);
 		public event OptionsChangedEventHandler OptionsChanged;
 
-		private readonly NumberContainer m_oTeam1Score = new NumberContainer(0, 99, 0);
-		private readonly NumberContainer m_oTeam2Score = new NumberContainer(0, 99, 0);
-		private readonly NumberContainer m_oTeam1SetsWon = new NumberContainer(0, 9, 0);
-		private readonly NumberContainer m_oTeam2SetsWon = new NumberContainer(0, 9, 0);
-		private readonly Clock m_oPeriodTime = new Clock(Clock.DirectionEnum.Up, TimeSpan.Zero);
-		private readonly Clock m_oTimeoutTime = new Clock(Clock.DirectionEnum.Down, TimeSpan.Zero);
-		private readonly Timer m_oTimeOfDayTimer = new Timer { Interval = 1000 };
-		private readonly List<WeakReference> m_oScreens = new List<WeakReference>();
-		private readonly string m_OptionsFilePath;
+		private NumberContainer m_oTeam1Score;
+		private NumberContainer m_oTeam2Score;
+		private NumberContainer m_oTeam1SetsWon;
+		private NumberContainer m_oTeam2SetsWon;
+		private Clock m_oPeriodTime;
+		private Clock m_oTimeoutTime;
+		private Timer m_oTimeOfDayTimer;
+		private List<WeakReference> m_oScreens;
+		private string m_OptionsFilePath;
 		private MainClockSourceEnum m_MainClockSourceBeforeTimeout;
 		private frmDisplayScreen m_oDisplayWindow;
 		private SoundPlayer m_oBuzzer;
+		private ScoreboardOptions m_oOptions;
+		private Registration m_oRegistrationMain;
+		private SourceGeneric<string> m_oTimeOfDay;
+		private SourceGeneric<MainClockSourceEnum> m_oMainClockSource;
+		private SourceGeneric<Possession.PossessionEnum> m_oGameServing;
+		private SourceGeneric<string> m_oCreatedBy;
+		private SourceGeneric<TimeoutTypeEnum> m_oTimeoutType;
+		private SourceGeneric<bool> m_oCanStartMainClock;
+		private SourceGeneric<bool> m_oCanStopMainClock;
+		private SourceGeneric<bool> m_oCanResetMainClock;
+		private SourceGeneric<bool> m_oCanSetMainClock;
+		private SourceGeneric<bool> m_oCanToggleTimeOfDay;
+		private SourceGeneric<bool> m_oCanShowScoreboard;
+		private SourceGeneric<bool> m_oCanSetWon;
 
-		public ScoreboardOptions Options { get; } = new ScoreboardOptions();
-		public Registration RegistrationMain { get; } = new Registration();
+		public ScoreboardOptions Options {
+			get { return m_oOptions; }
+		}
 
-		public SourceGeneric<string> Team1ScoreFormatted => m_oTeam1Score.Formatted;
-		public NumberContainer.ExternalController Team1ScoreController => m_oTeam1Score.Controller;
-		public SourceGeneric<string> Team2ScoreFormatted => m_oTeam2Score.Formatted;
-		public NumberContainer.ExternalController Team2ScoreController => m_oTeam2Score.Controller;
-		public SourceGeneric<string> Team1SetsWonFormatted => m_oTeam1SetsWon.Formatted;
-		public NumberContainer.ExternalController Team1SetsWonController => m_oTeam1SetsWon.Controller;
-		public SourceGeneric<string> Team2SetsWonFormatted => m_oTeam2SetsWon.Formatted;
-		public NumberContainer.ExternalController Team2SetsWonController => m_oTeam2SetsWon.Controller;
+		public Registration RegistrationMain {
+			get { return m_oRegistrationMain; }
+		}
 
-		public Clock PeriodTime => m_oPeriodTime;
-		public SourceGeneric<string> PeriodTimeFormatted => m_oPeriodTime.Formatted;
-		public Clock.ExternalController PeriodTimeController => m_oPeriodTime.Controller;
-		public Clock TimeoutTime => m_oTimeoutTime;
-		public SourceGeneric<string> TimeoutTimeFormatted => m_oTimeoutTime.Formatted;
-		public SourceGeneric<string> TimeOfDay { get; } = new SourceGeneric<string>("");
+		public SourceGeneric<string> Team1ScoreFormatted {
+			get { return m_oTeam1Score.Formatted; }
+		}
 
-		public SourceGeneric<MainClockSourceEnum> MainClockSource { get; } = new SourceGeneric<MainClockSourceEnum>(MainClockSourceEnum.GameTime);
-		public SourceGeneric<Possession.PossessionEnum> GameServing { get; } = new SourceGeneric<Possession.PossessionEnum>(Possession.PossessionEnum.None);
-		public SourceGeneric<string> CreatedBy { get; } = new SourceGeneric<string>("www.vendor.example");
-		public SourceGeneric<TimeoutTypeEnum> TimeoutType { get; } = new SourceGeneric<TimeoutTypeEnum>(TimeoutTypeEnum.None);
+		public NumberContainer.ExternalController Team1ScoreController {
+			get { return m_oTeam1Score.Controller; }
+		}
 
-		public SourceGeneric<bool> CanStartMainClock { get; } = new SourceGeneric<bool>(false);
-		public SourceGeneric<bool> CanStopMainClock { get; } = new SourceGeneric<bool>(false);
-		public SourceGeneric<bool> CanResetMainClock { get; } = new SourceGeneric<bool>(false);
-		public SourceGeneric<bool> CanSetMainClock { get; } = new SourceGeneric<bool>(false);
-		public SourceGeneric<bool> CanToggleTimeOfDay { get; } = new SourceGeneric<bool>(false);
-		public SourceGeneric<bool> CanShowScoreboard { get; } = new SourceGeneric<bool>(false);
-		public SourceGeneric<bool> CanSetWon { get; } = new SourceGeneric<bool>(false);
+		public SourceGeneric<string> Team2ScoreFormatted {
+			get { return m_oTeam2Score.Formatted; }
+		}
+
+		public NumberContainer.ExternalController Team2ScoreController {
+			get { return m_oTeam2Score.Controller; }
+		}
+
+		public SourceGeneric<string> Team1SetsWonFormatted {
+			get { return m_oTeam1SetsWon.Formatted; }
+		}
+
+		public NumberContainer.ExternalController Team1SetsWonController {
+			get { return m_oTeam1SetsWon.Controller; }
+		}
+
+		public SourceGeneric<string> Team2SetsWonFormatted {
+			get { return m_oTeam2SetsWon.Formatted; }
+		}
+
+		public NumberContainer.ExternalController Team2SetsWonController {
+			get { return m_oTeam2SetsWon.Controller; }
+		}
+
+		public Clock PeriodTime {
+			get { return m_oPeriodTime; }
+		}
+
+		public SourceGeneric<string> PeriodTimeFormatted {
+			get { return m_oPeriodTime.Formatted; }
+		}
+
+		public Clock.ExternalController PeriodTimeController {
+			get { return m_oPeriodTime.Controller; }
+		}
+
+		public Clock TimeoutTime {
+			get { return m_oTimeoutTime; }
+		}
+
+		public SourceGeneric<string> TimeoutTimeFormatted {
+			get { return m_oTimeoutTime.Formatted; }
+		}
+
+		public SourceGeneric<string> TimeOfDay {
+			get { return m_oTimeOfDay; }
+		}
+
+		public SourceGeneric<MainClockSourceEnum> MainClockSource {
+			get { return m_oMainClockSource; }
+		}
+
+		public SourceGeneric<Possession.PossessionEnum> GameServing {
+			get { return m_oGameServing; }
+		}
+
+		public SourceGeneric<string> CreatedBy {
+			get { return m_oCreatedBy; }
+		}
+
+		public SourceGeneric<TimeoutTypeEnum> TimeoutType {
+			get { return m_oTimeoutType; }
+		}
+
+		public SourceGeneric<bool> CanStartMainClock {
+			get { return m_oCanStartMainClock; }
+		}
+
+		public SourceGeneric<bool> CanStopMainClock {
+			get { return m_oCanStopMainClock; }
+		}
+
+		public SourceGeneric<bool> CanResetMainClock {
+			get { return m_oCanResetMainClock; }
+		}
+
+		public SourceGeneric<bool> CanSetMainClock {
+			get { return m_oCanSetMainClock; }
+		}
+
+		public SourceGeneric<bool> CanToggleTimeOfDay {
+			get { return m_oCanToggleTimeOfDay; }
+		}
+
+		public SourceGeneric<bool> CanShowScoreboard {
+			get { return m_oCanShowScoreboard; }
+		}
+
+		public SourceGeneric<bool> CanSetWon {
+			get { return m_oCanSetWon; }
+		}
 
 		/// <summary>
 		/// The options are read from TheOptionsFilePath when it is there, and saved to it.
 		/// </summary>
 		public VolleyballScoreboardStandard(string TheOptionsFilePath)
 		{
+			m_oTeam1Score = new NumberContainer(0, 99, 0);
+			m_oTeam2Score = new NumberContainer(0, 99, 0);
+			m_oTeam1SetsWon = new NumberContainer(0, 9, 0);
+			m_oTeam2SetsWon = new NumberContainer(0, 9, 0);
+			m_oPeriodTime = new Clock(Clock.DirectionEnum.Up, TimeSpan.Zero);
+			m_oTimeoutTime = new Clock(Clock.DirectionEnum.Down, TimeSpan.Zero);
+			m_oTimeOfDayTimer = new Timer();
+			m_oTimeOfDayTimer.Interval = 1000;
+			m_oScreens = new List<WeakReference>();
+			m_oOptions = new ScoreboardOptions();
+			m_oRegistrationMain = new Registration();
+			m_oTimeOfDay = new SourceGeneric<string>("");
+			m_oMainClockSource = new SourceGeneric<MainClockSourceEnum>(MainClockSourceEnum.GameTime);
+			m_oGameServing = new SourceGeneric<Possession.PossessionEnum>(Possession.PossessionEnum.None);
+			m_oCreatedBy = new SourceGeneric<string>("www.vendor.example");
+			m_oTimeoutType = new SourceGeneric<TimeoutTypeEnum>(TimeoutTypeEnum.None);
+			m_oCanStartMainClock = new SourceGeneric<bool>(false);
+			m_oCanStopMainClock = new SourceGeneric<bool>(false);
+			m_oCanResetMainClock = new SourceGeneric<bool>(false);
+			m_oCanSetMainClock = new SourceGeneric<bool>(false);
+			m_oCanToggleTimeOfDay = new SourceGeneric<bool>(false);
+			m_oCanShowScoreboard = new SourceGeneric<bool>(false);
+			m_oCanSetWon = new SourceGeneric<bool>(false);
 			m_OptionsFilePath = TheOptionsFilePath;
 			if (File.Exists(m_OptionsFilePath)) {
 				Options.Load(m_OptionsFilePath);
@@ -267,7 +380,9 @@ namespace Volleyball_Scoreboard_Standard
 		/// </summary>
 		public void OptionsApplied()
 		{
-			OptionsChanged?.Invoke(this);
+			if (OptionsChanged != null) {
+				OptionsChanged(this);
+			}
 			InteractiveOptionsSave();
 		}
 
@@ -289,7 +404,9 @@ namespace Volleyball_Scoreboard_Standard
 				Cancel = true;
 				return;
 			}
-			m_oDisplayWindow?.Close();
+			if (m_oDisplayWindow != null) {
+				m_oDisplayWindow.Close();
+			}
 		}
 
 		public void RegisterWeakReference(object TheScreen)

@@ -14,12 +14,15 @@ namespace Volleyball_Scoreboard_Standard
 	{
 		public enum OptionsTabEnum { General, Teams, Texts, Colors, Fonts, Pictures, Keys, Highlight, Timeouts, Videos }
 
-		private readonly VolleyballScoreboardStandard m_oScoreboard;
-		private readonly TabControl m_oTabs = new TabControl { Dock = DockStyle.Fill };
-		private readonly List<KeyValuePair<object, Func<object>>> m_oEditors = new List<KeyValuePair<object, Func<object>>>();
+		private VolleyballScoreboardStandard m_oScoreboard;
+		private TabControl m_oTabs;
+		private List<KeyValuePair<object, Func<object>>> m_oEditors;
 
 		public frmOptions(VolleyballScoreboardStandard TheScoreboard, OptionsTabEnum TheTab)
 		{
+			m_oTabs = new TabControl();
+			m_oTabs.Dock = DockStyle.Fill;
+			m_oEditors = new List<KeyValuePair<object, Func<object>>>();
 			m_oScoreboard = TheScoreboard;
 			this.Text = "Options";
 			this.ClientSize = new Size(560, 420);
@@ -72,58 +75,39 @@ namespace Volleyball_Scoreboard_Standard
 			if (oType == typeof(bool)) {
 				var oCheckBox = new CheckBox { Checked = (bool)oValue };
 				oEditor = oCheckBox;
-				oRead = () => oCheckBox.Checked;
+				oRead = delegate() { return oCheckBox.Checked; };
 			} else if (oType == typeof(int)) {
 				var oNumber = new NumericUpDown { Maximum = 10000, Value = (int)oValue };
 				oEditor = oNumber;
-				oRead = () => (int)oNumber.Value;
+				oRead = delegate() { return (int)oNumber.Value; };
 			} else if (oType == typeof(TimeSpan)) {
 				var oSeconds = new NumericUpDown { Maximum = 5999, Value = (decimal)((TimeSpan)oValue).TotalSeconds };
 				oEditor = oSeconds;
-				oRead = () => TimeSpan.FromSeconds((double)oSeconds.Value);
+				oRead = delegate() { return TimeSpan.FromSeconds((double)oSeconds.Value); };
 			} else if (oType.IsEnum) {
 				var oComboBox = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
-				oComboBox.Items.AddRange(Array.ConvertAll(Enum.GetNames(oType), sName => (object)sName));
+				oComboBox.Items.AddRange(Enum.GetNames(oType));
 				oComboBox.SelectedItem = oValue.ToString();
 				oEditor = oComboBox;
-				oRead = () => Enum.Parse(oType, (string)oComboBox.SelectedItem);
+				oRead = delegate() { return Enum.Parse(oType, (string)oComboBox.SelectedItem); };
 			} else if (oType == typeof(Color)) {
 				var oButton = new Button { BackColor = (Color)oValue, Width = 80 };
-				oButton.Click += delegate {
-					using (var oDialog = new ColorDialog { Color = oButton.BackColor }) {
-						if (oDialog.ShowDialog(this) == DialogResult.OK) {
-							oButton.BackColor = oDialog.Color;
-						}
-					}
-				};
+				oButton.Click += ColorButton_Click;
 				oEditor = oButton;
-				oRead = () => oButton.BackColor;
+				oRead = delegate() { return oButton.BackColor; };
 			} else if (oType == typeof(Font)) {
 				var oButton = new Button { Tag = oValue, Text = ((Font)oValue).Name + ", " + ((Font)oValue).Style, AutoSize = true };
-				oButton.Click += delegate {
-					using (var oDialog = new FontDialog { Font = (Font)oButton.Tag }) {
-						if (oDialog.ShowDialog(this) == DialogResult.OK) {
-							oButton.Tag = oDialog.Font;
-							oButton.Text = oDialog.Font.Name + ", " + oDialog.Font.Style;
-						}
-					}
-				};
+				oButton.Click += FontButton_Click;
 				oEditor = oButton;
-				oRead = () => oButton.Tag;
+				oRead = delegate() { return oButton.Tag; };
 			} else {
 				bool bFile = TheName.EndsWith("Logo") || TheName.StartsWith("Picture");
 				var oTextBox = new TextBox { Text = (string)oValue, Width = 300, Multiline = TheName.EndsWith("VideoFiles"), Height = TheName.EndsWith("VideoFiles") ? 120 : 20, ScrollBars = ScrollBars.Vertical };
 				oEditor = oTextBox;
-				oRead = () => oTextBox.Text;
+				oRead = delegate() { return oTextBox.Text; };
 				if (bFile || TheName.EndsWith("VideoFiles")) {
-					var oBrowse = new Button { Text = "Browse...", AutoSize = true };
-					oBrowse.Click += delegate {
-						using (var oDialog = new OpenFileDialog()) {
-							if (oDialog.ShowDialog(this) == DialogResult.OK) {
-								oTextBox.Text = bFile ? oDialog.FileName : (oTextBox.Text + Environment.NewLine + oDialog.FileName).Trim();
-							}
-						}
-					};
+					var oBrowse = new Button { Text = "Browse...", AutoSize = true, Tag = oTextBox };
+					oBrowse.Click += BrowseButton_Click;
 					oEditor = new FlowLayoutPanel { AutoSize = true };
 					oEditor.Controls.AddRange(new Control[] {oTextBox, oBrowse});
 				}
@@ -133,6 +117,41 @@ namespace Volleyball_Scoreboard_Standard
 			oTable.Controls.Add(new Label { Text = Regex.Replace(TheName.Replace(".", " "), "(?<=[a-z0-9])(?=[A-Z])", " "), AutoSize = true, Anchor = AnchorStyles.Left });
 			oTable.Controls.Add(oEditor);
 			m_oEditors.Add(new KeyValuePair<object, Func<object>>(TheOption, oRead));
+		}
+
+		private void ColorButton_Click(object sender, EventArgs e)
+		{
+			Button oButton = (Button)sender;
+			using (var oDialog = new ColorDialog { Color = oButton.BackColor }) {
+				if (oDialog.ShowDialog(this) == DialogResult.OK) {
+					oButton.BackColor = oDialog.Color;
+				}
+			}
+		}
+
+		private void FontButton_Click(object sender, EventArgs e)
+		{
+			Button oButton = (Button)sender;
+			using (var oDialog = new FontDialog { Font = (Font)oButton.Tag }) {
+				if (oDialog.ShowDialog(this) == DialogResult.OK) {
+					oButton.Tag = oDialog.Font;
+					oButton.Text = oDialog.Font.Name + ", " + oDialog.Font.Style;
+				}
+			}
+		}
+
+		/// <summary>
+		/// A file option takes the chosen file; the video list, the one multiline box, adds it as
+		/// a line.
+		/// </summary>
+		private void BrowseButton_Click(object sender, EventArgs e)
+		{
+			TextBox oTextBox = (TextBox)((Button)sender).Tag;
+			using (var oDialog = new OpenFileDialog()) {
+				if (oDialog.ShowDialog(this) == DialogResult.OK) {
+					oTextBox.Text = oTextBox.Multiline ? (oTextBox.Text + Environment.NewLine + oDialog.FileName).Trim() : oDialog.FileName;
+				}
+			}
 		}
 
 		private void btnOK_Click(object sender, EventArgs e)

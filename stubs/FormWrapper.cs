@@ -7,13 +7,19 @@ namespace GALRARIX.Common
 {
 	public class FormWrapper : IWin32Window
 	{
-		public Form Form { get; }
+		private Form m_oForm;
 
 		public FormWrapper(Form TheForm)
 		{
-			Form = TheForm;
+			m_oForm = TheForm;
 		}
 
-		public IntPtr Handle => Form.Handle;
+		public Form Form {
+			get { return m_oForm; }
+		}
+
+		public IntPtr Handle {
+			get { return m_oForm.Handle; }
+		}
 	}
 }

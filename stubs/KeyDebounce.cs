@@ -9,20 +9,35 @@ namespace GALRARIX.Common
 {
 	public class KeyDebounceOptions
 	{
+		private OptionValue<int> m_oDebounceMilliseconds;
+
+		public KeyDebounceOptions()
+		{
+			m_oDebounceMilliseconds = new OptionValue<int>(0);
+		}
+
 		/// <summary>
 		/// A press that comes sooner than this after the last press of the same key is dropped; 0
 		/// drops none.
 		/// </summary>
-		public OptionValue<int> DebounceMilliseconds { get; } = new OptionValue<int>(0);
+		public OptionValue<int> DebounceMilliseconds {
+			get { return m_oDebounceMilliseconds; }
+		}
 	}
 
 	public class KeyDebounce : IDisposable
 	{
-		private readonly HashSet<Keys> m_oKeysAwaitingKeyUp = new HashSet<Keys>();
-		private readonly Dictionary<Keys, DateTime> m_oLastPress = new Dictionary<Keys, DateTime>();
+		private HashSet<Keys> m_oKeysAwaitingKeyUp;
+		private Dictionary<Keys, DateTime> m_oLastPress;
 
 		public delegate void DebouncedKeyDownEventHandler(object sender, Keys TheKey);
 		public event DebouncedKeyDownEventHandler DebouncedKeyDown;
+
+		public KeyDebounce()
+		{
+			m_oKeysAwaitingKeyUp = new HashSet<Keys>();
+			m_oLastPress = new Dictionary<Keys, DateTime>();
+		}
 
 		public KeyDebounceOptions Options { get; set; }
 
@@ -40,7 +55,9 @@ namespace GALRARIX.Common
 				return;
 			}
 			m_oLastPress[TheKey] = oNow;
-			DebouncedKeyDown?.Invoke(this, TheKey);
+			if (DebouncedKeyDown != null) {
+				DebouncedKeyDown(this, TheKey);
+			}
 		}
 
 		public void KeyUp(Keys TheKey)

@@ -16,7 +16,7 @@ namespace GALRARIX.Common
 	/// </summary>
 	public class RedrawCover
 	{
-		private readonly Control m_oControl;
+		private Control m_oControl;
 		private int m_CoverCount;
 
 		public RedrawCover(ref Control TheControl)
@@ -55,35 +55,38 @@ namespace GALRARIX.Common
 		private const float MIN_FONT_SIZE = 1f;
 		private const float SIZE_PRECISION = 0.25f;
 
-		private readonly bool m_WordWrap;
-		private readonly List<Control> m_Controls = new List<Control>();
-		private readonly Dictionary<Control, Font> m_WantedFonts = new Dictionary<Control, Font>();
-		private Dictionary<Control, float> m_FittedSizes = new Dictionary<Control, float>();
+		private bool m_WordWrap;
+		private List<Control> m_oControls;
+		private Dictionary<Control, Font> m_oWantedFonts;
+		private Dictionary<Control, float> m_oFittedSizes;
 		private bool m_SettingFont;
 
 		public TextAutoSize(bool TheWordWrap, params Control[] TheControls)
 		{
+			m_oControls = new List<Control>();
+			m_oWantedFonts = new Dictionary<Control, Font>();
+			m_oFittedSizes = new Dictionary<Control, float>();
 			m_WordWrap = TheWordWrap;
 			if (TheControls == null) {
 				return;
 			}
 			foreach (Control oControl in TheControls) {
-				if (oControl == null || m_WantedFonts.ContainsKey(oControl)) {
+				if (oControl == null || m_oWantedFonts.ContainsKey(oControl)) {
 					continue;
 				}
-				m_Controls.Add(oControl);
-				m_WantedFonts[oControl] = oControl.Font;
+				m_oControls.Add(oControl);
+				m_oWantedFonts[oControl] = oControl.Font;
 				oControl.FontChanged += Control_FontChanged;
 			}
 		}
 
 		public void RefreshFont()
 		{
-			foreach (Control oControl in m_Controls) {
+			foreach (Control oControl in m_oControls) {
 				if (oControl.IsDisposed) {
 					continue;
 				}
-				Font oWanted = m_WantedFonts[oControl];
+				Font oWanted = m_oWantedFonts[oControl];
 				Font oFit = FitFont(oControl, oWanted);
 				if (!oFit.Equals(oControl.Font)) {
 					m_SettingFont = true;
@@ -93,7 +96,7 @@ namespace GALRARIX.Common
 						m_SettingFont = false;
 					}
 				}
-				m_FittedSizes[oControl] = oFit.Size;
+				m_oFittedSizes[oControl] = oFit.Size;
 			}
 		}
 
@@ -105,11 +108,11 @@ namespace GALRARIX.Common
 			Control oControl = (Control)sender;
 			Font oFont = oControl.Font;
 			float fFittedSize;
-			if (m_FittedSizes.TryGetValue(oControl, out fFittedSize) && Math.Abs(oFont.Size - fFittedSize) < 0.01f) {
-				Font oWanted = m_WantedFonts[oControl];
+			if (m_oFittedSizes.TryGetValue(oControl, out fFittedSize) && Math.Abs(oFont.Size - fFittedSize) < 0.01f) {
+				Font oWanted = m_oWantedFonts[oControl];
 				oFont = new Font(oFont.FontFamily, oWanted.Size, oFont.Style, oWanted.Unit);
 			}
-			m_WantedFonts[oControl] = oFont;
+			m_oWantedFonts[oControl] = oFont;
 		}
 
 		/// <summary>
@@ -118,13 +121,13 @@ namespace GALRARIX.Common
 		/// </summary>
 		private Font FitFont(Control TheControl, Font TheWanted)
 		{
-			string oText = TheControl.Text;
+			string sText = TheControl.Text;
 			Rectangle oArea = TheControl.ClientRectangle;
 			Size oAvailable = new Size(oArea.Width - TheControl.Padding.Horizontal, oArea.Height - TheControl.Padding.Vertical);
-			if (string.IsNullOrEmpty(oText) || oAvailable.Width <= 0 || oAvailable.Height <= 0) {
+			if (string.IsNullOrEmpty(sText) || oAvailable.Width <= 0 || oAvailable.Height <= 0) {
 				return TheWanted;
 			}
-			if (TextFits(oText, TheWanted, oAvailable)) {
+			if (TextFits(sText, TheWanted, oAvailable)) {
 				return TheWanted;
 			}
 			float fLow = MIN_FONT_SIZE;
@@ -135,7 +138,7 @@ namespace GALRARIX.Common
 			while (fHigh - fLow > SIZE_PRECISION) {
 				float fMiddle = (fLow + fHigh) / 2f;
 				using (Font oTry = new Font(TheWanted.FontFamily, fMiddle, TheWanted.Style, TheWanted.Unit)) {
-					if (TextFits(oText, oTry, oAvailable)) {
+					if (TextFits(sText, oTry, oAvailable)) {
 						fLow = fMiddle;
 					} else {
 						fHigh = fMiddle;
@@ -166,11 +169,10 @@ namespace GALRARIX.Stretch
 	/// </summary>
 	public class Stretch
 	{
-		private readonly Control m_oContainer;
-		private readonly Microsoft.VisualBasic.Collection m_oExclusions;
-		private readonly List<ControlProps> m_Controls = new List<ControlProps>();
-		private readonly List<RectangleProps> m_Rectangles = new List<RectangleProps>();
-		private readonly List<LineProps> m_Lines = new List<LineProps>();
+		private Control m_oContainer;
+		private List<ControlProps> m_oControls;
+		private List<RectangleProps> m_oRectangles;
+		private List<LineProps> m_oLines;
 		private Size m_RecordedSize;
 
 		private class ControlProps
@@ -194,17 +196,22 @@ namespace GALRARIX.Stretch
 			public Point End;
 		}
 
+		/// <summary>
+		/// TheExclusions is not used: callers pass null.
+		/// </summary>
 		public Stretch(ref Control TheContainer, ref Microsoft.VisualBasic.Collection TheExclusions)
 		{
+			m_oControls = new List<ControlProps>();
+			m_oRectangles = new List<RectangleProps>();
+			m_oLines = new List<LineProps>();
 			m_oContainer = TheContainer;
-			m_oExclusions = TheExclusions;
 		}
 
 		public void RecordProps()
 		{
-			m_Controls.Clear();
-			m_Rectangles.Clear();
-			m_Lines.Clear();
+			m_oControls.Clear();
+			m_oRectangles.Clear();
+			m_oLines.Clear();
 			m_RecordedSize = m_oContainer.ClientSize;
 			RecordChildren(m_oContainer);
 		}
@@ -226,7 +233,7 @@ namespace GALRARIX.Stretch
 			float fRatioY = (float)oSize.Height / m_RecordedSize.Height;
 			float fRatioFont = Math.Min(fRatioX, fRatioY);
 
-			foreach (ControlProps oProps in m_Controls) {
+			foreach (ControlProps oProps in m_oControls) {
 				Control oControl = oProps.Control;
 				if (oControl.IsDisposed) {
 					continue;
@@ -240,12 +247,12 @@ namespace GALRARIX.Stretch
 					oControl.Font = new Font(oFont.FontFamily, fFontSize, oFont.Style, oFont.Unit);
 				}
 			}
-			foreach (RectangleProps oProps in m_Rectangles) {
+			foreach (RectangleProps oProps in m_oRectangles) {
 				Rectangle oBounds = ScaleRectangle(oProps.Bounds, fRatioX, fRatioY);
 				oProps.Shape.Location = oBounds.Location;
 				oProps.Shape.Size = oBounds.Size;
 			}
-			foreach (LineProps oProps in m_Lines) {
+			foreach (LineProps oProps in m_oLines) {
 				oProps.Shape.X1 = (int)Math.Round(oProps.Start.X * fRatioX);
 				oProps.Shape.Y1 = (int)Math.Round(oProps.Start.Y * fRatioY);
 				oProps.Shape.X2 = (int)Math.Round(oProps.End.X * fRatioX);
@@ -256,12 +263,9 @@ namespace GALRARIX.Stretch
 		private void RecordChildren(Control TheParent)
 		{
 			foreach (Control oChild in TheParent.Controls) {
-				if (IsExcluded(oChild)) {
-					continue;
-				}
 				// Docked controls and the cells of a table are placed by their parent.
 				bool bHasBounds = oChild.Dock == DockStyle.None && !(TheParent is TableLayoutPanel);
-				m_Controls.Add(new ControlProps { Control = oChild, HasBounds = bHasBounds, Bounds = oChild.Bounds, FontSize = oChild.Font.Size });
+				m_oControls.Add(new ControlProps { Control = oChild, HasBounds = bHasBounds, Bounds = oChild.Bounds, FontSize = oChild.Font.Size });
 				ShapeContainer oShapes = oChild as ShapeContainer;
 				if (oShapes != null) {
 					RecordShapes(oShapes);
@@ -275,26 +279,13 @@ namespace GALRARIX.Stretch
 			foreach (Shape oShape in TheShapes.Shapes) {
 				RectangleShape oRectangle = oShape as RectangleShape;
 				if (oRectangle != null) {
-					m_Rectangles.Add(new RectangleProps { Shape = oRectangle, Bounds = new Rectangle(oRectangle.Location, oRectangle.Size) });
+					m_oRectangles.Add(new RectangleProps { Shape = oRectangle, Bounds = new Rectangle(oRectangle.Location, oRectangle.Size) });
 				}
 				LineShape oLine = oShape as LineShape;
 				if (oLine != null) {
-					m_Lines.Add(new LineProps { Shape = oLine, Start = new Point(oLine.X1, oLine.Y1), End = new Point(oLine.X2, oLine.Y2) });
+					m_oLines.Add(new LineProps { Shape = oLine, Start = new Point(oLine.X1, oLine.Y1), End = new Point(oLine.X2, oLine.Y2) });
 				}
 			}
-		}
-
-		private bool IsExcluded(Control TheControl)
-		{
-			if (m_oExclusions == null) {
-				return false;
-			}
-			foreach (object oItem in m_oExclusions) {
-				if (ReferenceEquals(oItem, TheControl)) {
-					return true;
-				}
-			}
-			return false;
 		}
 
 		private static Rectangle ScaleRectangle(Rectangle TheBounds, float TheRatioX, float TheRatioY)
@@ -334,7 +325,9 @@ namespace GALRARIX.Scoreboard
 					return;
 				}
 				m_CodeResizing = value;
-				CodeResizingChanged?.Invoke(this, value);
+				if (CodeResizingChanged != null) {
+					CodeResizingChanged(this, value);
+				}
 			}
 		}
 

@@ -13,22 +13,29 @@ namespace GALRARIX.NumberComponents
 	/// </summary>
 	public class NumberContainer
 	{
-		private readonly long m_Minimum;
-		private readonly long m_Maximum;
+		private long m_Minimum;
+		private long m_Maximum;
+		private SourceGeneric<string> m_oFormatted;
+		private ExternalController m_oController;
 
 		public delegate void ValueChangedEventHandler(NumberContainer sender);
 		public event ValueChangedEventHandler ValueChanged;
 
-		public SourceGeneric<string> Formatted { get; } = new SourceGeneric<string>("");
-		public ExternalController Controller { get; }
+		public SourceGeneric<string> Formatted {
+			get { return m_oFormatted; }
+		}
+		public ExternalController Controller {
+			get { return m_oController; }
+		}
 		public long Value { get; private set; }
 		public bool IsEmpty { get; private set; }
 
 		public NumberContainer(long TheMinimum, long TheMaximum, long TheValue)
 		{
+			m_oFormatted = new SourceGeneric<string>("");
 			m_Minimum = TheMinimum;
 			m_Maximum = TheMaximum;
-			Controller = new ExternalController(this);
+			m_oController = new ExternalController(this);
 			Update(TheValue, false);
 		}
 
@@ -42,20 +49,26 @@ namespace GALRARIX.NumberComponents
 			Value = TheValue;
 			IsEmpty = TheIsEmpty;
 			Formatted.Data = sFormatted;
-			ValueChanged?.Invoke(this);
+			if (ValueChanged != null) {
+				ValueChanged(this);
+			}
 		}
 
 		public class ExternalController
 		{
-			private readonly NumberContainer m_oContainer;
+			private NumberContainer m_oContainer;
 
 			internal ExternalController(NumberContainer TheContainer)
 			{
 				m_oContainer = TheContainer;
 			}
 
-			public long Value => m_oContainer.Value;
-			public bool IsEmpty => m_oContainer.IsEmpty;
+			public long Value {
+				get { return m_oContainer.Value; }
+			}
+			public bool IsEmpty {
+				get { return m_oContainer.IsEmpty; }
+			}
 
 			public void ClearValue()
 			{
@@ -80,16 +93,21 @@ namespace GALRARIX.NumberComponents
 	/// </summary>
 	public class NumberHandler : IDisposable
 	{
-		private readonly SourceGenericWatcher<string> m_oWatcher = new SourceGenericWatcher<string>();
-		private readonly bool m_AllowEntry;
-		private readonly bool m_ShowLeadingZeros;
+		private SourceGenericWatcher<string> m_oWatcher;
+		private bool m_AllowEntry;
 		private LEDNumber m_oLED;
-		private string m_Entry = "";
+		private string m_Entry;
+		private Keys m_ClearKey;
 
+		/// <summary>
+		/// TheShowLeadingZeros is not used: callers pass false.
+		/// </summary>
 		public NumberHandler(bool TheAllowEntry, bool TheShowLeadingZeros)
 		{
+			m_oWatcher = new SourceGenericWatcher<string>();
+			m_Entry = "";
+			m_ClearKey = Keys.Delete;
 			m_AllowEntry = TheAllowEntry;
-			m_ShowLeadingZeros = TheShowLeadingZeros;
 			m_oWatcher.DataChanged += m_oWatcher_DataChanged;
 		}
 
@@ -100,7 +118,10 @@ namespace GALRARIX.NumberComponents
 
 		public NumberContainer.ExternalController Controller { get; set; }
 
-		public Keys ClearKey { get; set; } = Keys.Delete;
+		public Keys ClearKey {
+			get { return m_ClearKey; }
+			set { m_ClearKey = value; }
+		}
 
 		public void AddLEDNumber(ref LEDNumber TheLED)
 		{
@@ -108,21 +129,18 @@ namespace GALRARIX.NumberComponents
 			m_oLED.KeyDown += m_oLED_KeyDown;
 			m_oLED.Enter += m_oLED_Enter;
 			if (Source != null) {
-				ShowText(Source.Data);
+				m_oLED.Text = Source.Data;
 			}
 		}
 
-		private int DigitCount => m_oLED.MaxValue.ToString().Length;
-
-		private void ShowText(string TheText)
-		{
-			m_oLED.Text = m_ShowLeadingZeros && TheText != "" ? TheText.PadLeft(DigitCount, '0') : TheText;
+		private int DigitCount {
+			get { return m_oLED.MaxValue.ToString().Length; }
 		}
 
 		private void m_oWatcher_DataChanged(SourceGenericWatcher<string> sender, string NewData)
 		{
 			if (m_oLED != null) {
-				ShowText(NewData);
+				m_oLED.Text = NewData;
 			}
 		}
 

@@ -23,7 +23,9 @@ namespace GALRARIX.Options
 					return;
 				}
 				m_Value = value;
-				ValueChanged?.Invoke(this);
+				if (ValueChanged != null) {
+					ValueChanged(this);
+				}
 			}
 		}
 	}

@@ -14,27 +14,31 @@ namespace GALRARIX.Options
 	/// </summary>
 	public class NumberSelect : UserControl, ISupportInitialize
 	{
-		private readonly TextBox m_oBox;
-		private readonly Button m_oDownButton;
-		private readonly Button m_oUpButton;
-		private readonly Button m_oClearButton;
+		private TextBox m_oBox;
+		private Button m_oDownButton;
+		private Button m_oUpButton;
+		private Button m_oClearButton;
 		private decimal m_Value;
 		private decimal m_Minimum;
-		private decimal m_Maximum = 100m;
-		private decimal m_Increment = 1m;
+		private decimal m_Maximum;
+		private decimal m_Increment;
 		private int m_DecimalPlaces;
 		private bool m_IsEmpty;
 		private bool m_CanClear;
 		private bool m_ShowClearButton;
 		private bool m_ReadOnly;
-		private int m_BoxWidth = 40;
-		private int m_ButtonWidth = 25;
+		private int m_BoxWidth;
+		private int m_ButtonWidth;
 		private bool m_ButtonWidthAutoSize;
 		private bool m_Initializing;
 		private bool m_ShowingValue;
 
 		public NumberSelect()
 		{
+			m_Maximum = 100m;
+			m_Increment = 1m;
+			m_BoxWidth = 40;
+			m_ButtonWidth = 25;
 			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 			InterceptArrowKeys = true;
 			m_oBox = new TextBox();
@@ -368,9 +372,6 @@ namespace GALRARIX.Options
 			if (m_DecimalPlaces > 0 && oChar == oFormat.NumberDecimalSeparator) {
 				return;
 			}
-			if (m_Minimum < 0 && oChar == oFormat.NegativeSign) {
-				return;
-			}
 			e.Handled = true;
 		}
 
@@ -400,25 +401,16 @@ namespace GALRARIX.Options
 	}
 
 	/// <summary>
-	/// A time editor: hours (hidden when MaxHours is 0), minutes and seconds number boxes, each
-	/// followed by its label (hidden when LabelWidth is 0), with a ":" between them and an
-	/// optional caption (TimeLabel) before them. With no hours box, the minutes hold the whole
-	/// minutes of the time.
+	/// A time editor: a minutes and a seconds number box with a ":" between them. The minutes
+	/// hold the whole minutes of the time.
 	/// </summary>
 	public class TimeSelect2 : UserControl, ISupportInitialize
 	{
 		private const int SEPARATOR_WIDTH = 12;
 
-		private readonly Label m_oTimeLabel;
-		private readonly NumberSelect m_oHours;
-		private readonly NumberSelect m_oMinutes;
-		private readonly NumberSelect m_oSeconds;
-		private readonly Label m_oHoursLabel;
-		private readonly Label m_oMinutesLabel;
-		private readonly Label m_oSecondsLabel;
-		private readonly Label m_oHoursSeparator;
-		private readonly Label m_oMinutesSeparator;
-		private int m_LabelWidth;
+		private NumberSelect m_oMinutes;
+		private NumberSelect m_oSeconds;
+		private Label m_oMinutesSeparator;
 		private bool m_Initializing;
 		private TimeSpan m_InitTime;
 		private bool m_InitTimeSet;
@@ -426,16 +418,10 @@ namespace GALRARIX.Options
 		public TimeSelect2()
 		{
 			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
-			m_oTimeLabel = CreateLabel("", ContentAlignment.MiddleLeft);
-			m_oHours = CreateNumberSelect(0m, 0m);
-			m_oHoursLabel = CreateLabel("h", ContentAlignment.MiddleLeft);
-			m_oHoursSeparator = CreateLabel(":", ContentAlignment.MiddleCenter);
 			m_oMinutes = CreateNumberSelect(0m, 59m);
-			m_oMinutesLabel = CreateLabel("m", ContentAlignment.MiddleLeft);
 			m_oMinutesSeparator = CreateLabel(":", ContentAlignment.MiddleCenter);
 			m_oSeconds = CreateNumberSelect(0m, 59m);
-			m_oSecondsLabel = CreateLabel("s", ContentAlignment.MiddleLeft);
-			Controls.AddRange(new Control[] { m_oTimeLabel, m_oHours, m_oHoursLabel, m_oHoursSeparator, m_oMinutes, m_oMinutesLabel, m_oMinutesSeparator, m_oSeconds, m_oSecondsLabel });
+			Controls.AddRange(new Control[] { m_oMinutes, m_oMinutesSeparator, m_oSeconds });
 		}
 
 		public TimeSpan Time {
@@ -444,9 +430,6 @@ namespace GALRARIX.Options
 					return m_InitTime;
 				}
 				decimal oSeconds = PartValue(m_oSeconds) + 60m * PartValue(m_oMinutes);
-				if (HoursShown) {
-					oSeconds += 3600m * PartValue(m_oHours);
-				}
 				return TimeSpan.FromTicks((long)(oSeconds * TimeSpan.TicksPerSecond));
 			}
 			set {
@@ -459,12 +442,11 @@ namespace GALRARIX.Options
 		}
 
 		/// <summary>
-		/// True when every shown box is empty.
+		/// True when both boxes are empty.
 		/// </summary>
 		public bool IsEmpty {
-			get { return m_oMinutes.IsEmpty && m_oSeconds.IsEmpty && (!HoursShown || m_oHours.IsEmpty); }
+			get { return m_oMinutes.IsEmpty && m_oSeconds.IsEmpty; }
 			set {
-				m_oHours.IsEmpty = value;
 				m_oMinutes.IsEmpty = value;
 				m_oSeconds.IsEmpty = value;
 			}
@@ -473,7 +455,6 @@ namespace GALRARIX.Options
 		public bool CanClear {
 			get { return m_oMinutes.CanClear; }
 			set {
-				m_oHours.CanClear = value;
 				m_oMinutes.CanClear = value;
 				m_oSeconds.CanClear = value;
 				PerformLayout();
@@ -483,28 +464,21 @@ namespace GALRARIX.Options
 		public bool ShowClearButton {
 			get { return m_oMinutes.ShowClearButton; }
 			set {
-				m_oHours.ShowClearButton = value;
 				m_oMinutes.ShowClearButton = value;
 				m_oSeconds.ShowClearButton = value;
 				PerformLayout();
 			}
 		}
 
-		public int MinHours {
-			get { return (int)m_oHours.Minimum; }
-			set { m_oHours.Minimum = value; }
-		}
+		/// <summary>
+		/// Only stored: there is no hours box.
+		/// </summary>
+		public int MinHours { get; set; }
 
 		/// <summary>
-		/// 0 hides the hours box.
+		/// Only stored: there is no hours box.
 		/// </summary>
-		public int MaxHours {
-			get { return (int)m_oHours.Maximum; }
-			set {
-				m_oHours.Maximum = value;
-				PerformLayout();
-			}
-		}
+		public int MaxHours { get; set; }
 
 		public int MinMinutes {
 			get { return (int)m_oMinutes.Minimum; }
@@ -534,38 +508,20 @@ namespace GALRARIX.Options
 			}
 		}
 
-		public Font LabelFont {
-			get { return m_oHoursLabel.Font; }
-			set {
-				m_oTimeLabel.Font = value;
-				m_oHoursLabel.Font = value;
-				m_oMinutesLabel.Font = value;
-				m_oSecondsLabel.Font = value;
-				PerformLayout();
-			}
-		}
+		/// <summary>
+		/// Only stored: there are no labels after the boxes and no caption.
+		/// </summary>
+		public Font LabelFont { get; set; }
 
 		/// <summary>
-		/// The width of the label after each box; 0 hides them.
+		/// Only stored: there are no labels after the boxes.
 		/// </summary>
-		public int LabelWidth {
-			get { return m_LabelWidth; }
-			set {
-				m_LabelWidth = Math.Max(0, value);
-				PerformLayout();
-			}
-		}
+		public int LabelWidth { get; set; }
 
 		/// <summary>
-		/// A caption before the boxes; empty hides it.
+		/// Only stored: there is no caption before the boxes.
 		/// </summary>
-		public string TimeLabel {
-			get { return m_oTimeLabel.Text; }
-			set {
-				m_oTimeLabel.Text = value ?? "";
-				PerformLayout();
-			}
-		}
+		public string TimeLabel { get; set; }
 
 		/// <summary>
 		/// The font of the boxes and of the ":" between them.
@@ -573,22 +529,17 @@ namespace GALRARIX.Options
 		public Font TimeFont {
 			get { return m_oMinutes.BoxFont; }
 			set {
-				m_oHours.BoxFont = value;
 				m_oMinutes.BoxFont = value;
 				m_oSeconds.BoxFont = value;
-				m_oHoursSeparator.Font = value;
 				m_oMinutesSeparator.Font = value;
 				PerformLayout();
 			}
 		}
 
-		public int BoxWidthHours {
-			get { return m_oHours.BoxWidth; }
-			set {
-				m_oHours.BoxWidth = value;
-				PerformLayout();
-			}
-		}
+		/// <summary>
+		/// Only stored: there is no hours box.
+		/// </summary>
+		public int BoxWidthHours { get; set; }
 
 		public int BoxWidthMinutes {
 			get { return m_oMinutes.BoxWidth; }
@@ -609,7 +560,6 @@ namespace GALRARIX.Options
 		public int ButtonWidth {
 			get { return m_oMinutes.ButtonWidth; }
 			set {
-				m_oHours.ButtonWidth = value;
 				m_oMinutes.ButtonWidth = value;
 				m_oSeconds.ButtonWidth = value;
 				PerformLayout();
@@ -619,7 +569,6 @@ namespace GALRARIX.Options
 		public bool ButtonWidthAutoSize {
 			get { return m_oMinutes.ButtonWidthAutoSize; }
 			set {
-				m_oHours.ButtonWidthAutoSize = value;
 				m_oMinutes.ButtonWidthAutoSize = value;
 				m_oSeconds.ButtonWidthAutoSize = value;
 				PerformLayout();
@@ -630,14 +579,12 @@ namespace GALRARIX.Options
 		{
 			m_Initializing = true;
 			m_InitTimeSet = false;
-			m_oHours.BeginInit();
 			m_oMinutes.BeginInit();
 			m_oSeconds.BeginInit();
 		}
 
 		public void EndInit()
 		{
-			m_oHours.EndInit();
 			m_oMinutes.EndInit();
 			m_oSeconds.EndInit();
 			m_Initializing = false;
@@ -653,10 +600,6 @@ namespace GALRARIX.Options
 		{
 			base.OnLayout(e);
 			ArrangeParts();
-		}
-
-		private bool HoursShown {
-			get { return m_oHours.Maximum > 0m; }
 		}
 
 		private NumberSelect CreateNumberSelect(decimal TheMinimum, decimal TheMaximum)
@@ -692,13 +635,6 @@ namespace GALRARIX.Options
 			if (oRest < 0m) {
 				oRest = 0m;
 			}
-			if (HoursShown) {
-				decimal oHours = Math.Floor(oRest / 3600m);
-				m_oHours.Value = oHours;
-				oRest -= oHours * 3600m;
-			} else {
-				m_oHours.Value = 0m;
-			}
 			decimal oMinutes = Math.Floor(oRest / 60m);
 			m_oMinutes.Value = oMinutes;
 			oRest -= oMinutes * 60m;
@@ -713,49 +649,23 @@ namespace GALRARIX.Options
 		private void ArrangeParts()
 		{
 			int iHeight = Math.Max(m_oMinutes.GetPreferredSize(Size.Empty).Height, 1);
-			bool bHours = HoursShown;
-			bool bLabels = m_LabelWidth > 0;
-			bool bCaption = m_oTimeLabel.Text.Length > 0;
 			int iLeft = 0;
 
-			m_oTimeLabel.Visible = bCaption;
-			if (bCaption) {
-				int iWidth = TextRenderer.MeasureText(m_oTimeLabel.Text, m_oTimeLabel.Font).Width;
-				m_oTimeLabel.SetBounds(iLeft, 0, iWidth, iHeight);
-				iLeft += iWidth;
-			}
-
-			m_oHours.Visible = bHours;
-			m_oHoursLabel.Visible = bHours && bLabels;
-			m_oHoursSeparator.Visible = bHours;
-			if (bHours) {
-				iLeft = PlacePart(m_oHours, m_oHoursLabel, iLeft, iHeight);
-				m_oHoursSeparator.SetBounds(iLeft, 0, SEPARATOR_WIDTH, iHeight);
-				iLeft += SEPARATOR_WIDTH;
-			}
-
-			m_oMinutesLabel.Visible = bLabels;
-			iLeft = PlacePart(m_oMinutes, m_oMinutesLabel, iLeft, iHeight);
+			iLeft = PlacePart(m_oMinutes, iLeft, iHeight);
 			m_oMinutesSeparator.SetBounds(iLeft, 0, SEPARATOR_WIDTH, iHeight);
 			iLeft += SEPARATOR_WIDTH;
 
-			m_oSecondsLabel.Visible = bLabels;
-			PlacePart(m_oSeconds, m_oSecondsLabel, iLeft, iHeight);
+			PlacePart(m_oSeconds, iLeft, iHeight);
 		}
 
 		/// <summary>
-		/// Places a box and its label from TheLeft; returns the left of what follows.
+		/// Places a box from TheLeft; returns the left of what follows.
 		/// </summary>
-		private int PlacePart(NumberSelect TheNumber, Label TheLabel, int TheLeft, int TheHeight)
+		private int PlacePart(NumberSelect TheNumber, int TheLeft, int TheHeight)
 		{
 			Size oSize = TheNumber.GetPreferredSize(Size.Empty);
 			TheNumber.SetBounds(TheLeft, 0, oSize.Width, TheHeight);
-			int iLeft = TheLeft + oSize.Width;
-			if (m_LabelWidth > 0) {
-				TheLabel.SetBounds(iLeft, 0, m_LabelWidth, TheHeight);
-				iLeft += m_LabelWidth;
-			}
-			return iLeft;
+			return TheLeft + oSize.Width;
 		}
 	}
 }

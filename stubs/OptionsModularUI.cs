@@ -14,8 +14,8 @@ namespace GALRARIX.OptionsModularUI
 
 		public delegate void ApplyDelegate(FileOptionApplier sender, string TheUseFilePath);
 
-		private readonly OptionValue<string> m_oFileOption;
-		private readonly ApplyDelegate m_oApply;
+		private OptionValue<string> m_oFileOption;
+		private ApplyDelegate m_oApply;
 
 		public FileOptionApplier(OptionValue<string> TheFileOption, PictureBox ThePictureBox, PictureBoxPropertyEnum TheProperty) : this(TheFileOption, CreateApplyCallbackForPictureBox(ThePictureBox, TheProperty))
 		{

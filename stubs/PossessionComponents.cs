@@ -16,7 +16,7 @@ namespace GALRARIX.PossessionComponents
 	/// </summary>
 	public class PossessionHandler : IDisposable
 	{
-		private readonly SourceGenericWatcher<Possession.PossessionEnum> m_oWatcher = new SourceGenericWatcher<Possession.PossessionEnum>();
+		private SourceGenericWatcher<Possession.PossessionEnum> m_oWatcher;
 
 		public delegate void ValueChangedEventHandler(PossessionHandler sender, Possession.PossessionEnum NewValue);
 		public delegate void UpdateDisplayEventHandler(PossessionHandler sender, Possession.PossessionEnum NewValue);
@@ -25,6 +25,7 @@ namespace GALRARIX.PossessionComponents
 
 		public PossessionHandler()
 		{
+			m_oWatcher = new SourceGenericWatcher<Possession.PossessionEnum>();
 			m_oWatcher.DataChanged += m_oWatcher_DataChanged;
 		}
 
@@ -46,13 +47,17 @@ namespace GALRARIX.PossessionComponents
 				return;
 			}
 			Value = TheValue;
-			ValueChanged?.Invoke(this, TheValue);
+			if (ValueChanged != null) {
+				ValueChanged(this, TheValue);
+			}
 		}
 
 		private void m_oWatcher_DataChanged(SourceGenericWatcher<Possession.PossessionEnum> sender, Possession.PossessionEnum NewData)
 		{
 			Value = NewData;
-			UpdateDisplay?.Invoke(this, NewData);
+			if (UpdateDisplay != null) {
+				UpdateDisplay(this, NewData);
+			}
 		}
 
 		public void Dispose()

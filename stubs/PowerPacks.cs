@@ -8,8 +8,14 @@ namespace Microsoft.VisualBasic.PowerPacks
 {
 	public abstract class Shape
 	{
-		private Color m_BorderColor = Color.Black;
-		private int m_BorderWidth = 1;
+		private Color m_BorderColor;
+		private int m_BorderWidth;
+
+		protected Shape()
+		{
+			m_BorderColor = Color.Black;
+			m_BorderWidth = 1;
+		}
 
 		public string Name { get; set; }
 		public ShapeContainer Parent { get; internal set; }
@@ -19,7 +25,9 @@ namespace Microsoft.VisualBasic.PowerPacks
 
 		protected void Invalidate()
 		{
-			Parent?.Invalidate();
+			if (Parent != null) {
+				Parent.Invalidate();
+			}
 		}
 
 		internal abstract void Paint(Graphics TheGraphics);
@@ -28,15 +36,20 @@ namespace Microsoft.VisualBasic.PowerPacks
 	public class RectangleShape : Shape
 	{
 		private Rectangle m_Bounds;
-		private Color m_FillColor = Color.Transparent;
+		private Color m_FillColor;
+
+		public RectangleShape()
+		{
+			m_FillColor = Color.Transparent;
+		}
 
 		public Color FillColor { get { return m_FillColor; } set { m_FillColor = value; Invalidate(); } }
 		public Point Location { get { return m_Bounds.Location; } set { m_Bounds.Location = value; Invalidate(); } }
 		public Size Size { get { return m_Bounds.Size; } set { m_Bounds.Size = value; Invalidate(); } }
-		public int Left { get { return m_Bounds.Left; } set { m_Bounds.X = value; Invalidate(); } }
-		public int Top { get { return m_Bounds.Top; } set { m_Bounds.Y = value; Invalidate(); } }
-		public int Width { get { return m_Bounds.Width; } set { m_Bounds.Width = value; Invalidate(); } }
-		public int Height { get { return m_Bounds.Height; } set { m_Bounds.Height = value; Invalidate(); } }
+		public int Left { get { return m_Bounds.Left; } }
+		public int Top { get { return m_Bounds.Top; } }
+		public int Width { get { return m_Bounds.Width; } }
+		public int Height { get { return m_Bounds.Height; } }
 
 		internal override void Paint(Graphics TheGraphics)
 		{
@@ -97,7 +110,7 @@ namespace Microsoft.VisualBasic.PowerPacks
 
 		public class ShapeCollection : List<Shape>
 		{
-			private readonly ShapeContainer m_oOwner;
+			private ShapeContainer m_oOwner;
 
 			internal ShapeCollection(ShapeContainer TheOwner)
 			{

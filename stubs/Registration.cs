@@ -8,7 +8,16 @@ namespace GALRARIX.Common
 {
 	public class Registration
 	{
-		public UnlicensedNoticeContainerList UnlicensedNoticeContainers { get; } = new UnlicensedNoticeContainerList();
+		private UnlicensedNoticeContainerList m_oUnlicensedNoticeContainers;
+
+		public Registration()
+		{
+			m_oUnlicensedNoticeContainers = new UnlicensedNoticeContainerList();
+		}
+
+		public UnlicensedNoticeContainerList UnlicensedNoticeContainers {
+			get { return m_oUnlicensedNoticeContainers; }
+		}
 	}
 
 	/// <summary>
@@ -16,7 +25,12 @@ namespace GALRARIX.Common
 	/// </summary>
 	public class UnlicensedNoticeContainerList
 	{
-		private readonly Dictionary<Form, Label> m_oNotices = new Dictionary<Form, Label>();
+		private Dictionary<Form, Label> m_oNotices;
+
+		public UnlicensedNoticeContainerList()
+		{
+			m_oNotices = new Dictionary<Form, Label>();
+		}
 
 		public void Add(Form TheForm)
 		{

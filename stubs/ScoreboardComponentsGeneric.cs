@@ -24,7 +24,9 @@ namespace GALRARIX.ScoreboardComponentsGeneric
 					return;
 				}
 				m_Data = value;
-				DataChanged?.Invoke(this, value);
+				if (DataChanged != null) {
+					DataChanged(this, value);
+				}
 			}
 		}
 	}
@@ -48,14 +50,18 @@ namespace GALRARIX.ScoreboardComponentsGeneric
 				m_oSource = value;
 				if (m_oSource != null) {
 					m_oSource.DataChanged += m_oSource_DataChanged;
-					DataChanged?.Invoke(this, m_oSource.Data);
+					if (DataChanged != null) {
+						DataChanged(this, m_oSource.Data);
+					}
 				}
 			}
 		}
 
 		private void m_oSource_DataChanged(SourceGeneric<T> sender, T NewData)
 		{
-			DataChanged?.Invoke(this, NewData);
+			if (DataChanged != null) {
+				DataChanged(this, NewData);
+			}
 		}
 
 		public void Dispose()
@@ -72,12 +78,14 @@ namespace GALRARIX.ScoreboardComponentsGeneric
 	{
 		public delegate void SourceChangedCallback(TOption TheOption);
 
-		private readonly Dictionary<TEnum, TOption> m_oOptions = new Dictionary<TEnum, TOption>();
-		private readonly SourceChangedCallback m_oCallback;
-		private readonly SourceGenericWatcher<TEnum> m_oWatcher = new SourceGenericWatcher<TEnum>();
+		private Dictionary<TEnum, TOption> m_oOptions;
+		private SourceChangedCallback m_oCallback;
+		private SourceGenericWatcher<TEnum> m_oWatcher;
 
 		public SourceSelector(SourceChangedCallback TheCallback)
 		{
+			m_oOptions = new Dictionary<TEnum, TOption>();
+			m_oWatcher = new SourceGenericWatcher<TEnum>();
 			m_oCallback = TheCallback;
 			m_oWatcher.DataChanged += m_oWatcher_DataChanged;
 		}

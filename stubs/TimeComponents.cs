@@ -18,33 +18,44 @@ namespace GALRARIX.TimeComponents
 	/// Counts up from its time, or down to zero, in tenths of a second while it runs. A count down
 	/// that reaches zero stops and raises Expired.
 	/// </summary>
-	public class Clock : IClockSource, IDisposable
+	public class Clock : IClockSource
 	{
 		public enum DirectionEnum { Up, Down }
 
-		private readonly DirectionEnum m_Direction;
-		private readonly Timer m_oTimer = new Timer { Interval = 100 };
+		private DirectionEnum m_Direction;
+		private Timer m_oTimer;
 		private TimeSpan m_TimeAtStart;
 		private DateTime m_StartedAt;
 		private bool m_Running;
+		private SourceGeneric<string> m_oFormatted;
+		private ExternalController m_oController;
 
 		public event IClockSource.RunningChangedEventHandler RunningChanged;
 		public delegate void ExpiredEventHandler(Clock sender);
 		public event ExpiredEventHandler Expired;
 
-		public SourceGeneric<string> Formatted { get; } = new SourceGeneric<string>("");
-		public ExternalController Controller { get; }
+		public SourceGeneric<string> Formatted {
+			get { return m_oFormatted; }
+		}
+		public ExternalController Controller {
+			get { return m_oController; }
+		}
 
 		public Clock(DirectionEnum TheDirection, TimeSpan TheTime)
 		{
+			m_oTimer = new Timer();
+			m_oTimer.Interval = 100;
+			m_oFormatted = new SourceGeneric<string>("");
 			m_Direction = TheDirection;
 			m_TimeAtStart = TheTime;
-			Controller = new ExternalController(this);
+			m_oController = new ExternalController(this);
 			m_oTimer.Tick += m_oTimer_Tick;
 			UpdateFormatted();
 		}
 
-		public bool Running => m_Running;
+		public bool Running {
+			get { return m_Running; }
+		}
 
 		/// <summary>
 		/// The time in whole tenths.
@@ -73,7 +84,9 @@ namespace GALRARIX.TimeComponents
 			m_Running = TheRunning;
 			m_oTimer.Enabled = TheRunning;
 			UpdateFormatted();
-			RunningChanged?.Invoke(this, TheRunning);
+			if (RunningChanged != null) {
+				RunningChanged(this, TheRunning);
+			}
 		}
 
 		private void SetTime(TimeSpan TheTime)
@@ -88,7 +101,9 @@ namespace GALRARIX.TimeComponents
 			UpdateFormatted();
 			if (m_Direction == DirectionEnum.Down && Time == TimeSpan.Zero) {
 				SetRunning(false);
-				Expired?.Invoke(this);
+				if (Expired != null) {
+					Expired(this);
+				}
 			}
 		}
 
@@ -104,14 +119,9 @@ namespace GALRARIX.TimeComponents
 			Formatted.Data = string.Format("{0:00}:{1:00}", lSeconds / 60, lSeconds % 60);
 		}
 
-		public void Dispose()
-		{
-			m_oTimer.Dispose();
-		}
-
 		public class ExternalController
 		{
-			private readonly Clock m_oClock;
+			private Clock m_oClock;
 
 			internal ExternalController(Clock TheClock)
 			{
@@ -145,12 +155,14 @@ namespace GALRARIX.TimeComponents
 		public enum TimeChangeUnitEnum { Minutes }
 		public enum TimeChangeEntryModeEnum { MultiDigit }
 
-		private readonly SourceGenericWatcher<string> m_oWatcher = new SourceGenericWatcher<string>();
+		private SourceGenericWatcher<string> m_oWatcher;
 		private LEDTime m_oLED;
-		private string m_Entry = "";
+		private string m_Entry;
 
 		public TimeHandler(TimeModeEnum TheTimeMode, TimeChangeUnitEnum TheChangeUnit, TimeChangeEntryModeEnum TheEntryMode)
 		{
+			m_oWatcher = new SourceGenericWatcher<string>();
+			m_Entry = "";
 			m_oWatcher.DataChanged += m_oWatcher_DataChanged;
 		}
 

@@ -20,20 +20,26 @@ namespace Tests
 	/// </summary>
 	internal sealed class Screens : IDisposable
 	{
-		public readonly string OptionsFile = Path.Combine(Path.GetTempPath(), "vss-tests-" + Guid.NewGuid().ToString("N"), "Options.xml");
-		public readonly VolleyballScoreboardStandard Scoreboard;
-		public readonly frmControlScreen Control;
+		public string OptionsFile;
+		public VolleyballScoreboardStandard Scoreboard;
+		public frmControlScreen Control;
 
 		public Screens()
 		{
+			OptionsFile = Path.Combine(Path.GetTempPath(), "vss-tests-" + Guid.NewGuid().ToString("N"), "Options.xml");
 			Scoreboard = new VolleyballScoreboardStandard(OptionsFile);
 			Control = new frmControlScreen(Scoreboard);
 			Control.Show();
 			UI.Pump();
 		}
 
-		public frmDisplayScreen Window => Application.OpenForms.OfType<frmDisplayScreen>().SingleOrDefault();
-		public DisplayScreen Display => Window?.Controls.OfType<DisplayScreen>().Single();
+		public frmDisplayScreen Window {
+			get { return Application.OpenForms.OfType<frmDisplayScreen>().SingleOrDefault(); }
+		}
+
+		public DisplayScreen Display {
+			get { return Window.Controls.OfType<DisplayScreen>().Single(); }
+		}
 
 		public DisplayScreen ShowDisplay()
 		{
@@ -44,7 +50,9 @@ namespace Tests
 
 		public void Dispose()
 		{
-			Window?.Close();
+			if (Window != null) {
+				Window.Close();
+			}
 			Scoreboard.Options.ConfirmCloseScoreboard.Value = false;
 			Control.Close();
 			Control.Dispose();
@@ -83,22 +91,44 @@ namespace Tests
 		/// </summary>
 		public static void OnDialog<T>(Action<T> TheAction, string TheTypeName = null) where T : Form
 		{
-			var oTimer = new System.Windows.Forms.Timer { Interval = 50 };
-			oTimer.Tick += delegate {
-				T oForm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (TheTypeName == null || f.GetType().Name == TheTypeName));
+			new DialogAnswer<T>(TheAction, TheTypeName);
+		}
+
+		/// <summary>
+		/// Looks every 50 ms for a shown form of type T (and of TheTypeName, when given), and runs
+		/// the action once on the first it finds.
+		/// </summary>
+		private sealed class DialogAnswer<T> where T : Form
+		{
+			private System.Windows.Forms.Timer m_oTimer;
+			private Action<T> m_oAction;
+			private string m_TypeName;
+
+			public DialogAnswer(Action<T> TheAction, string TheTypeName)
+			{
+				m_oAction = TheAction;
+				m_TypeName = TheTypeName;
+				m_oTimer = new System.Windows.Forms.Timer();
+				m_oTimer.Interval = 50;
+				m_oTimer.Tick += m_oTimer_Tick;
+				s_oDialogAnswers.Add(m_oTimer);
+				m_oTimer.Start();
+			}
+
+			private void m_oTimer_Tick(object sender, EventArgs e)
+			{
+				T oForm = Application.OpenForms.OfType<T>().FirstOrDefault(delegate(T f) { return f.Visible && (m_TypeName == null || f.GetType().Name == m_TypeName); });
 				if (oForm != null) {
-					s_oDialogAnswers.Remove(oTimer);
-					oTimer.Dispose();
+					s_oDialogAnswers.Remove(m_oTimer);
+					m_oTimer.Dispose();
 					try {
-						TheAction(oForm);
+						m_oAction(oForm);
 					} catch (Exception) {
 						// A failure closes the dialog, so the test goes on to fail on what it saw.
 						oForm.Close();
 					}
 				}
-			};
-			s_oDialogAnswers.Add(oTimer);
-			oTimer.Start();
+			}
 		}
 
 		public static void EndDialogAnswers()
@@ -115,11 +145,11 @@ namespace Tests
 		public static Func<bool> Answer(DialogResult TheAnswer)
 		{
 			bool bAsked = false;
-			OnDialog<Form>(oBox => {
+			OnDialog<Form>(delegate(Form oBox) {
 				bAsked = true;
 				oBox.DialogResult = TheAnswer;
 			}, "MessageBoxForm");
-			return () => bAsked;
+			return delegate() { return bAsked; };
 		}
 
 		/// <summary>

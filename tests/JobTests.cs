@@ -181,7 +181,7 @@ namespace Tests
 			using (var s = new Screens()) {
 				s.Control.btnLeftScorePlus1.PerformClick();
 				decimal dShownScore = -1;
-				UI.OnDialog<frmCorrection>(f => {
+				UI.OnDialog<frmCorrection>(delegate(frmCorrection f) {
 					dShownScore = f.nsLeftScore.Value;
 					f.nsLeftScore.Value = 7;
 					f.btnLeftScoreSet.PerformClick();
@@ -242,7 +242,7 @@ namespace Tests
 		{
 			using (var s = new Screens()) {
 				DisplayScreen oDisplay = s.ShowDisplay();
-				UI.OnDialog<frmOptions>(f => {
+				UI.OnDialog<frmOptions>(delegate(frmOptions f) {
 					f.Controls.Find("Team1.Name", true).OfType<TextBox>().Single().Text = "Lions";
 					f.Controls.Find("TimeTimeout1", true).OfType<NumericUpDown>().Single().Value = 45;
 					f.Controls.Find("ColorScores", true).OfType<Button>().Single().BackColor = Color.Lime;
@@ -264,7 +264,7 @@ namespace Tests
 		{
 			using (var s = new Screens()) {
 				string sTab = null;
-				UI.OnDialog<frmOptions>(f => {
+				UI.OnDialog<frmOptions>(delegate(frmOptions f) {
 					sTab = f.Controls.OfType<TabControl>().Single().SelectedTab.Text;
 					f.Controls.Find("Team1.Name", true).OfType<TextBox>().Single().Text = "Lions";
 					f.Controls.Find("btnCancel", true).OfType<Button>().Single().PerformClick();
@@ -281,7 +281,7 @@ namespace Tests
 		{
 			using (var s = new Screens()) {
 				string sText = null;
-				UI.OnDialog<Form>(oHelp => {
+				UI.OnDialog<Form>(delegate(Form oHelp) {
 					sText = oHelp.Controls.OfType<TextBox>().Single().Text;
 					oHelp.Close();
 				}, "Form");

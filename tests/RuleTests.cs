@@ -83,7 +83,7 @@ namespace Tests
 				s.Control.btnMainClockStart.PerformClick();
 				bool bCanSetWhileRunning = true;
 				bool bCanSetWhenStopped = false;
-				UI.OnDialog<frmCorrection>(f => {
+				UI.OnDialog<frmCorrection>(delegate(frmCorrection f) {
 					bCanSetWhileRunning = f.btnPeriodTimeSet.Enabled || f.ts2PeriodTime.Enabled;
 					s.Scoreboard.PeriodTimeController.StopRunning();
 					bCanSetWhenStopped = f.btnPeriodTimeSet.Enabled;
