@@ -77,27 +77,39 @@ namespace GALRARIX.Common
 				m_oControls.Add(oControl);
 				m_oWantedFonts[oControl] = oControl.Font;
 				oControl.FontChanged += Control_FontChanged;
+				oControl.TextChanged += Control_TextChanged;
 			}
 		}
 
 		public void RefreshFont()
 		{
 			foreach (Control oControl in m_oControls) {
-				if (oControl.IsDisposed) {
-					continue;
+				if (!oControl.IsDisposed) {
+					RefreshFont(oControl);
 				}
-				Font oWanted = m_oWantedFonts[oControl];
-				Font oFit = FitFont(oControl, oWanted);
-				if (!oFit.Equals(oControl.Font)) {
-					m_SettingFont = true;
-					try {
-						oControl.Font = oFit;
-					} finally {
-						m_SettingFont = false;
-					}
-				}
-				m_oFittedSizes[oControl] = oFit.Size;
 			}
+		}
+
+		private void RefreshFont(Control TheControl)
+		{
+			Font oFit = FitFont(TheControl, m_oWantedFonts[TheControl]);
+			if (!oFit.Equals(TheControl.Font)) {
+				m_SettingFont = true;
+				try {
+					TheControl.Font = oFit;
+				} finally {
+					m_SettingFont = false;
+				}
+			}
+			m_oFittedSizes[TheControl] = oFit.Size;
+		}
+
+		/// <summary>
+		/// A new text is fitted at once, as a resize would fit it.
+		/// </summary>
+		private void Control_TextChanged(object sender, EventArgs e)
+		{
+			RefreshFont((Control)sender);
 		}
 
 		private void Control_FontChanged(object sender, EventArgs e)
@@ -347,20 +359,15 @@ namespace GALRARIX.Scoreboard
 					m_NormalBorderStyle = FormBorderStyle;
 					m_NormalWindowState = WindowState;
 					m_NormalBounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
-					// Going through Normal makes the borderless window cover the whole screen
-					// when it was maximized already.
+					// Full screen is a borderless normal window with the screen's bounds, not a
+					// maximized one, whose old size a window manager would keep to itself.
 					if (WindowState != FormWindowState.Normal) {
 						WindowState = FormWindowState.Normal;
 					}
 					FormBorderStyle = FormBorderStyle.None;
-					WindowState = FormWindowState.Maximized;
-					if (WindowState != FormWindowState.Maximized) {
-						// No window manager maximized it (a bare X display): cover the screen.
-						Bounds = Screen.FromControl(this).Bounds;
-					}
+					Bounds = Screen.FromControl(this).Bounds;
 					m_IsFullScreen = true;
 				} else {
-					WindowState = FormWindowState.Normal;
 					FormBorderStyle = m_NormalBorderStyle;
 					Bounds = m_NormalBounds;
 					WindowState = m_NormalWindowState;

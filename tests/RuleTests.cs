@@ -121,17 +121,20 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ATeamNameShrunkToFitComesBackToFullSizeAfterAShorterName()
+		public void ATeamNameIsFittedOnBothScreensAtOnceAndComesBackToFullSizeAfterAShorterName()
 		{
 			using (var s = new Screens()) {
 				DisplayScreen oDisplay = s.ShowDisplay();
 				float fFullSize = oDisplay.lblTeamNameLeft.Font.Size;
-				s.Scoreboard.Options.Team1.Name.Value = "Northern Lights Volleyball Club";
+				float fControlFullSize = s.Control.lblTeamNameLeft.Font.Size;
+				s.Scoreboard.Options.Team1.Name.Value = "Northern Lights Volleyball Club of Reykjavik";
 				s.Scoreboard.OptionsApplied();
 				Assert.True(oDisplay.lblTeamNameLeft.Font.Size < fFullSize);
+				Assert.True(s.Control.lblTeamNameLeft.Font.Size < fControlFullSize);
 				s.Scoreboard.Options.Team1.Name.Value = "Abc";
 				s.Scoreboard.OptionsApplied();
 				Assert.Equal(fFullSize, oDisplay.lblTeamNameLeft.Font.Size);
+				Assert.Equal(fControlFullSize, s.Control.lblTeamNameLeft.Font.Size);
 			}
 		}
 
