@@ -1526,17 +1526,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				// Only Click is hooked for this button. It has no arrow-key or Enter handler,
-				// unlike the plus buttons.
 				EventHandler value1 = btnGamesWonHMinus1_Click;
+				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
+				EventHandler value3 = HighlightNothing_Enter;
 				if (_btnGamesWonHMinus1 != null)
 				{
 					_btnGamesWonHMinus1.Click -= value1;
+					_btnGamesWonHMinus1.PreviewKeyDown -= value2;
+					_btnGamesWonHMinus1.Enter -= value3;
 				}
 				_btnGamesWonHMinus1 = value;
 				if (_btnGamesWonHMinus1 != null)
 				{
 					_btnGamesWonHMinus1.Click += value1;
+					_btnGamesWonHMinus1.PreviewKeyDown += value2;
+					_btnGamesWonHMinus1.Enter += value3;
 				}
 			}
 		}
@@ -1551,14 +1555,20 @@ namespace Volleyball_Scoreboard_Standard
 			set
 			{
 				EventHandler value1 = btnGamesWonVMinus1_Click;
+				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
+				EventHandler value3 = HighlightNothing_Enter;
 				if (_btnGamesWonVMinus1 != null)
 				{
 					_btnGamesWonVMinus1.Click -= value1;
+					_btnGamesWonVMinus1.PreviewKeyDown -= value2;
+					_btnGamesWonVMinus1.Enter -= value3;
 				}
 				_btnGamesWonVMinus1 = value;
 				if (_btnGamesWonVMinus1 != null)
 				{
 					_btnGamesWonVMinus1.Click += value1;
+					_btnGamesWonVMinus1.PreviewKeyDown += value2;
+					_btnGamesWonVMinus1.Enter += value3;
 				}
 			}
 		}
