@@ -13,7 +13,7 @@ namespace Volleyball_Scoreboard_Standard
 		private GALRARIX.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption> m_oMainClockSourceSelector;
 		private GALRARIX.OptionsModularUI.FileOptionApplierList m_oFileOptionAppliers;
 		private GALRARIX.Common.TextAutoSize m_oAutoSizeTeamNames;
-		private GALRARIX.Common.TextAutoSize m_oAutoSizeSetsWonTimeoutsLeft;
+		private GALRARIX.Common.TextAutoSize m_oAutoSizeSetsWon;
 		private System.Drawing.Size m_CodeResizingSize;
 
 		public DisplayScreen(VolleyballScoreboardStandard TheScoreboard) : base(TheScoreboard)
@@ -50,53 +50,47 @@ namespace Volleyball_Scoreboard_Standard
 			oThisControl = this;
 			this.m_oCover = new GALRARIX.Common.RedrawCover(ref oThisControl);
 
-			GALRARIX.ScoreboardComponentsGeneric.SourceSelector<VolleyballScoreboardStandard.MainClockSourceEnum, MainClockSourceOption> SourceSelector = m_oMainClockSourceSelector;
 			// Only Game Time passes a controller, so the clock can be changed from this screen
 			// only for game time. Timeout and Time of Day are display only.
-			SourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.GameTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Time", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-			SourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
-			SourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.GameTime, new MainClockSourceOption(m_oScoreboard.PeriodTimeFormatted, m_oScoreboard.PeriodTimeController, "Game Time", m_oScoreboard.PeriodTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.Timeout, new MainClockSourceOption(m_oScoreboard.TimeoutTimeFormatted, null, "Timeout", m_oScoreboard.TimeoutTime, MainClockSourceOption.ConstantRunningStateEnum.None));
+			m_oMainClockSourceSelector.CreateSource(VolleyballScoreboardStandard.MainClockSourceEnum.TimeOfDay, new MainClockSourceOption(m_oScoreboard.TimeOfDay, null, "Time of Day", null, MainClockSourceOption.ConstantRunningStateEnum.None));
 			// The current clock source is chosen only after all three sources exist. The callback
 			// SetMainClockSources then points the clock handler at the chosen one.
-			SourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
-			SourceSelector = null;
+			m_oMainClockSourceSelector.CurrentSourceSource = m_oScoreboard.MainClockSource;
 			// AddLEDTime takes the control by reference, so the result is assigned back through
 			// the property. The property setter re-wires the Enter and Leave highlight handlers.
 			GALRARIX.LED.LEDTime oMainClock = ledtMainClock;
 			m_oMainClockHandler.AddLEDTime(ref oMainClock);
 			ledtMainClock = oMainClock;
 			{
-				var h = m_oLeftScoreHandler;
-				h.Source = m_oScoreboard.Team1ScoreFormatted;
-				h.Controller = m_oScoreboard.Team1ScoreController;
+				m_oLeftScoreHandler.Source = m_oScoreboard.Team1ScoreFormatted;
+				m_oLeftScoreHandler.Controller = m_oScoreboard.Team1ScoreController;
 				// This follows the same by-reference pattern as the clock. The assignment back
 				// goes through the property setter so the highlight handlers stay attached.
 				GALRARIX.LED.LEDNumber oNumber = this.lednLeftScore;
-				h.AddLEDNumber(ref oNumber);
+				m_oLeftScoreHandler.AddLEDNumber(ref oNumber);
 				this.lednLeftScore = oNumber;
 			}
 			{
-				var h = m_oLeftSetsWonHandler;
-				h.Source = m_oScoreboard.Team1SetsWonFormatted;
-				h.Controller = m_oScoreboard.Team1SetsWonController;
+				m_oLeftSetsWonHandler.Source = m_oScoreboard.Team1SetsWonFormatted;
+				m_oLeftSetsWonHandler.Controller = m_oScoreboard.Team1SetsWonController;
 				GALRARIX.LED.LEDNumber oNumber = lednLeftSetsWon;
-				h.AddLEDNumber(ref oNumber);
+				m_oLeftSetsWonHandler.AddLEDNumber(ref oNumber);
 				lednLeftSetsWon = oNumber;
 			}
 			{
-				var h = m_oRightScoreHandler;
-				h.Source = m_oScoreboard.Team2ScoreFormatted;
-				h.Controller = m_oScoreboard.Team2ScoreController;
+				m_oRightScoreHandler.Source = m_oScoreboard.Team2ScoreFormatted;
+				m_oRightScoreHandler.Controller = m_oScoreboard.Team2ScoreController;
 				GALRARIX.LED.LEDNumber oNumber = lednRightScore;
-				h.AddLEDNumber(ref oNumber);
+				m_oRightScoreHandler.AddLEDNumber(ref oNumber);
 				lednRightScore = oNumber;
 			}
 			{
-				var h = m_oRightSetsWonHandler;
-				h.Source = m_oScoreboard.Team2SetsWonFormatted;
-				h.Controller = m_oScoreboard.Team2SetsWonController;
+				m_oRightSetsWonHandler.Source = m_oScoreboard.Team2SetsWonFormatted;
+				m_oRightSetsWonHandler.Controller = m_oScoreboard.Team2SetsWonController;
 				GALRARIX.LED.LEDNumber oNumber = lednRightSetsWon;
-				h.AddLEDNumber(ref oNumber);
+				m_oRightSetsWonHandler.AddLEDNumber(ref oNumber);
 				lednRightSetsWon = oNumber;
 			}
 			m_oGameServingHandler.Source = m_oScoreboard.GameServing;
@@ -107,7 +101,7 @@ namespace Volleyball_Scoreboard_Standard
 			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopLeftPicture, CreateTopPictureFileApplierCallback(picPictureTopLeftPicture)));
 			m_oFileOptionAppliers.Add(new GALRARIX.OptionsModularUI.FileOptionApplier(m_oScoreboard.Options.PictureTopRightPicture, CreateTopPictureFileApplierCallback(picPictureTopRightPicture)));
 			this.m_oAutoSizeTeamNames = new GALRARIX.Common.TextAutoSize(false, this.lblTeamNameLeft, this.lblTeamNameRight);
-			this.m_oAutoSizeSetsWonTimeoutsLeft = new GALRARIX.Common.TextAutoSize(true, this.lblSetsWon);
+			this.m_oAutoSizeSetsWon = new GALRARIX.Common.TextAutoSize(true, this.lblSetsWon);
 			ApplyOptions();
 			UpdateMainClockBorder();
 			// Arrow key preview handling is added to every child except forms, PowerPacks shapes
@@ -139,7 +133,7 @@ namespace Volleyball_Scoreboard_Standard
 
 		protected override void ApplyOptions()
 		{
-			Microsoft.VisualBasic.Collection TempCollection = new Microsoft.VisualBasic.Collection();
+			Microsoft.VisualBasic.Collection colExclusions = new Microsoft.VisualBasic.Collection();
 			this.m_oCover.Cover();
 			ScoreboardOptions Options = m_oScoreboard.Options;
 			this.lblTeamNameLeft.Text = Options.Team1.Name.Value;
@@ -147,47 +141,47 @@ namespace Volleyball_Scoreboard_Standard
 			this.lblSetsWon.Text = Options.TextSetsWon.Value;
 			{
 				{
-					Control withBlock = this;
-					Type withBlock1 = typeof(GALRARIX.LED.LEDNumber);
-					string withBlock2 = "BackColor";
-					var oMD = Options.ColorNumberBackground;
-					object oTempObject = oMD.Value;
-					Microsoft.VisualBasic.Collection withBlock3 = null;
-					GALRARIX.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref withBlock3);
+					Control oContainer = this;
+					Type oControlType = typeof(GALRARIX.LED.LEDNumber);
+					string sPropertyName = "BackColor";
+					var oColorOption = Options.ColorNumberBackground;
+					object oValue = oColorOption.Value;
+					Microsoft.VisualBasic.Collection colNoExclusions = null;
+					GALRARIX.Common.CommonFunctions.SetProperty(ref oContainer, ref oControlType, ref sPropertyName, ref oValue, ref colNoExclusions);
 					// SetProperty takes the value by reference and may pass back a different one.
 					// The result is stored back into the option; a null result becomes the default
 					// Color.
-					oMD.Value = oTempObject == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oTempObject);
+					oColorOption.Value = oValue == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oValue);
 				}
 				{
-					Control withBlock = this;
-					Type withBlock1 = typeof(GALRARIX.LED.LEDTime);
-					string withBlock2 = "BackColor";
-					var oMD = Options.ColorNumberBackground;
-					object oTempObject = oMD.Value;
-					Microsoft.VisualBasic.Collection withBlock3 = null;
-					GALRARIX.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref withBlock3);
-					oMD.Value = oTempObject == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oTempObject);
+					Control oContainer = this;
+					Type oControlType = typeof(GALRARIX.LED.LEDTime);
+					string sPropertyName = "BackColor";
+					var oColorOption = Options.ColorNumberBackground;
+					object oValue = oColorOption.Value;
+					Microsoft.VisualBasic.Collection colNoExclusions = null;
+					GALRARIX.Common.CommonFunctions.SetProperty(ref oContainer, ref oControlType, ref sPropertyName, ref oValue, ref colNoExclusions);
+					oColorOption.Value = oValue == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oValue);
 				}
 				pnlLeftIndicators.BackColor = Options.ColorNumberBackground.Value;
 				pnlRightIndicators.BackColor = Options.ColorNumberBackground.Value;
 				this.lblTeamNameLeft.ForeColor = Options.ColorTeam1Name.Value;
 				this.lblTeamNameRight.ForeColor = Options.ColorTeam2Name.Value;
-				TempCollection.Clear();
-				TempCollection.Add((object) cdTopDisplayContent);
-				TempCollection.Add((object) lblTeamNameLeft);
-				TempCollection.Add((object) lblTeamNameRight);
+				colExclusions.Clear();
+				colExclusions.Add(cdTopDisplayContent);
+				colExclusions.Add(lblTeamNameLeft);
+				colExclusions.Add(lblTeamNameRight);
 				{
-					Control withBlock = this;
-					Type withBlock1 = typeof(System.Windows.Forms.Label);
-					string withBlock2 = "ForeColor";
-					var oMD = Options.ColorTextAndBorders;
-					object oTempObject = oMD.Value;
-					// Labels listed in TempCollection are passed as exclusions, so they keep the
+					Control oContainer = this;
+					Type oControlType = typeof(System.Windows.Forms.Label);
+					string sPropertyName = "ForeColor";
+					var oColorOption = Options.ColorTextAndBorders;
+					object oValue = oColorOption.Value;
+					// Labels listed in colExclusions are passed as exclusions, so they keep the
 					// colours set just above instead of taking the text and border colour. Clear
 					// the collection first so nothing is left from an earlier call.
-					GALRARIX.Common.CommonFunctions.SetProperty(ref withBlock, ref withBlock1, ref withBlock2, ref oTempObject, ref TempCollection);
-					oMD.Value = oTempObject == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oTempObject);
+					GALRARIX.Common.CommonFunctions.SetProperty(ref oContainer, ref oControlType, ref sPropertyName, ref oValue, ref colExclusions);
+					oColorOption.Value = oValue == null ? default(System.Drawing.Color) : (System.Drawing.Color)(oValue);
 				}
 				cdTopDisplayContent.ForeColor = Options.ColorTextAndBorders.Value;
 				shpMainClockBorder.BorderColor = Options.ColorTextAndBorders.Value;
@@ -236,7 +230,6 @@ namespace Volleyball_Scoreboard_Standard
 				ctlHighlight.Thickness = Options.SelectedElementDisplayScreenThickness.Value;
 			}
 			UpdateHighlightVisible();
-			Options = null;
 			UpdateActiveControl();
 			this.m_oCover.Uncover();
 		}
@@ -332,9 +325,9 @@ namespace Volleyball_Scoreboard_Standard
 			{
 				m_oAutoSizeTeamNames.RefreshFont();
 			}
-			if (m_oAutoSizeSetsWonTimeoutsLeft != null)
+			if (m_oAutoSizeSetsWon != null)
 			{
-				m_oAutoSizeSetsWonTimeoutsLeft.RefreshFont();
+				m_oAutoSizeSetsWon.RefreshFont();
 			}
 		}
 
