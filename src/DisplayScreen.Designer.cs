@@ -543,13 +543,13 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Click = tsServingRight_Click;
+				EventHandler clickHandler = tsServingRight_Click;
 				if (_tsServingRight != null) {
-					_tsServingRight.Click -= value_Click;
+					_tsServingRight.Click -= clickHandler;
 				}
 				_tsServingRight = value;
 				if (_tsServingRight != null) {
-					_tsServingRight.Click += value_Click;
+					_tsServingRight.Click += clickHandler;
 				}
 			}
 		}
@@ -606,13 +606,13 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Click = tsServingLeft_Click;
+				EventHandler clickHandler = tsServingLeft_Click;
 				if (_tsServingLeft != null) {
-					_tsServingLeft.Click -= value_Click;
+					_tsServingLeft.Click -= clickHandler;
 				}
 				_tsServingLeft = value;
 				if (_tsServingLeft != null) {
-					_tsServingLeft.Click += value_Click;
+					_tsServingLeft.Click += clickHandler;
 				}
 			}
 		}
@@ -711,16 +711,16 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Leave = HighlightElement_Leave;
-				EventHandler value_Enter = HighlightElement_Enter;
+				EventHandler leaveHandler = HighlightElement_Leave;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_ledtMainClock != null) {
-					_ledtMainClock.Leave -= value_Leave;
-					_ledtMainClock.Enter -= value_Enter;
+					_ledtMainClock.Leave -= leaveHandler;
+					_ledtMainClock.Enter -= enterHandler;
 				}
 				_ledtMainClock = value;
 				if (_ledtMainClock != null) {
-					_ledtMainClock.Leave += value_Leave;
-					_ledtMainClock.Enter += value_Enter;
+					_ledtMainClock.Leave += leaveHandler;
+					_ledtMainClock.Enter += enterHandler;
 				}
 			}
 		}
@@ -735,16 +735,16 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Leave = HighlightElement_Leave;
-				EventHandler value_Enter = HighlightElement_Enter;
+				EventHandler leaveHandler = HighlightElement_Leave;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednLeftSetsWon != null) {
-					_lednLeftSetsWon.Leave -= value_Leave;
-					_lednLeftSetsWon.Enter -= value_Enter;
+					_lednLeftSetsWon.Leave -= leaveHandler;
+					_lednLeftSetsWon.Enter -= enterHandler;
 				}
 				_lednLeftSetsWon = value;
 				if (_lednLeftSetsWon != null) {
-					_lednLeftSetsWon.Leave += value_Leave;
-					_lednLeftSetsWon.Enter += value_Enter;
+					_lednLeftSetsWon.Leave += leaveHandler;
+					_lednLeftSetsWon.Enter += enterHandler;
 				}
 			}
 		}
@@ -759,16 +759,16 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Leave = HighlightElement_Leave;
-				EventHandler value_Enter = HighlightElement_Enter;
+				EventHandler leaveHandler = HighlightElement_Leave;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednLeftTol != null) {
-					_lednLeftTol.Leave -= value_Leave;
-					_lednLeftTol.Enter -= value_Enter;
+					_lednLeftTol.Leave -= leaveHandler;
+					_lednLeftTol.Enter -= enterHandler;
 				}
 				_lednLeftTol = value;
 				if (_lednLeftTol != null) {
-					_lednLeftTol.Leave += value_Leave;
-					_lednLeftTol.Enter += value_Enter;
+					_lednLeftTol.Leave += leaveHandler;
+					_lednLeftTol.Enter += enterHandler;
 				}
 			}
 		}
@@ -783,16 +783,16 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Leave = HighlightElement_Leave;
-				EventHandler value_Enter = HighlightElement_Enter;
+				EventHandler leaveHandler = HighlightElement_Leave;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednLeftScore != null) {
-					_lednLeftScore.Leave -= value_Leave;
-					_lednLeftScore.Enter -= value_Enter;
+					_lednLeftScore.Leave -= leaveHandler;
+					_lednLeftScore.Enter -= enterHandler;
 				}
 				_lednLeftScore = value;
 				if (_lednLeftScore != null) {
-					_lednLeftScore.Leave += value_Leave;
-					_lednLeftScore.Enter += value_Enter;
+					_lednLeftScore.Leave += leaveHandler;
+					_lednLeftScore.Enter += enterHandler;
 				}
 			}
 		}
@@ -807,16 +807,16 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Leave = HighlightElement_Leave;
-				EventHandler value_Enter = HighlightElement_Enter;
+				EventHandler leaveHandler = HighlightElement_Leave;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednRightSetsWon != null) {
-					_lednRightSetsWon.Leave -= value_Leave;
-					_lednRightSetsWon.Enter -= value_Enter;
+					_lednRightSetsWon.Leave -= leaveHandler;
+					_lednRightSetsWon.Enter -= enterHandler;
 				}
 				_lednRightSetsWon = value;
 				if (_lednRightSetsWon != null) {
-					_lednRightSetsWon.Leave += value_Leave;
-					_lednRightSetsWon.Enter += value_Enter;
+					_lednRightSetsWon.Leave += leaveHandler;
+					_lednRightSetsWon.Enter += enterHandler;
 				}
 			}
 		}
@@ -831,16 +831,16 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Leave = HighlightElement_Leave;
-				EventHandler value_Enter = HighlightElement_Enter;
+				EventHandler leaveHandler = HighlightElement_Leave;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednRightTol != null) {
-					_lednRightTol.Leave -= value_Leave;
-					_lednRightTol.Enter -= value_Enter;
+					_lednRightTol.Leave -= leaveHandler;
+					_lednRightTol.Enter -= enterHandler;
 				}
 				_lednRightTol = value;
 				if (_lednRightTol != null) {
-					_lednRightTol.Leave += value_Leave;
-					_lednRightTol.Enter += value_Enter;
+					_lednRightTol.Leave += leaveHandler;
+					_lednRightTol.Enter += enterHandler;
 				}
 			}
 		}
@@ -855,16 +855,16 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value_Leave = HighlightElement_Leave;
-				EventHandler value_Enter = HighlightElement_Enter;
+				EventHandler leaveHandler = HighlightElement_Leave;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednRightScore != null) {
-					_lednRightScore.Leave -= value_Leave;
-					_lednRightScore.Enter -= value_Enter;
+					_lednRightScore.Leave -= leaveHandler;
+					_lednRightScore.Enter -= enterHandler;
 				}
 				_lednRightScore = value;
 				if (_lednRightScore != null) {
-					_lednRightScore.Leave += value_Leave;
-					_lednRightScore.Enter += value_Enter;
+					_lednRightScore.Leave += leaveHandler;
+					_lednRightScore.Enter += enterHandler;
 				}
 			}
 		}

@@ -767,15 +767,15 @@ namespace Volleyball_Scoreboard_Standard
 				// control and hooks them to the new one, so assigning the control in
 				// InitializeComponent is what connects its events. Replacing a control through the
 				// property keeps the handlers on exactly one instance.
-				EventHandler value1 = lblPossVisitor_Click;
+				EventHandler clickHandler = lblPossVisitor_Click;
 				if (_lblPossVisitor != null)
 				{
-					_lblPossVisitor.Click -= value1;
+					_lblPossVisitor.Click -= clickHandler;
 				}
 				_lblPossVisitor = value;
 				if (_lblPossVisitor != null)
 				{
-					_lblPossVisitor.Click += value1;
+					_lblPossVisitor.Click += clickHandler;
 				}
 			}
 		}
@@ -789,15 +789,15 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = lblPossHome_Click;
+				EventHandler clickHandler = lblPossHome_Click;
 				if (_lblPossHome != null)
 				{
-					_lblPossHome.Click -= value1;
+					_lblPossHome.Click -= clickHandler;
 				}
 				_lblPossHome = value;
 				if (_lblPossHome != null)
 				{
-					_lblPossHome.Click += value1;
+					_lblPossHome.Click += clickHandler;
 				}
 			}
 		}
@@ -850,15 +850,15 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = lblCreatedBy_Click;
+				EventHandler clickHandler = lblCreatedBy_Click;
 				if (_lblCreatedBy != null)
 				{
-					_lblCreatedBy.Click -= value1;
+					_lblCreatedBy.Click -= clickHandler;
 				}
 				_lblCreatedBy = value;
 				if (_lblCreatedBy != null)
 				{
-					_lblCreatedBy.Click += value1;
+					_lblCreatedBy.Click += clickHandler;
 				}
 			}
 		}
@@ -887,15 +887,15 @@ namespace Volleyball_Scoreboard_Standard
 			{
 				// LED displays get HighlightElement_Enter, so focusing one outlines it. Buttons,
 				// shapes and the time selector get HighlightNothing_Enter instead.
-				EventHandler value1 = HighlightElement_Enter;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednScoreVisitor != null)
 				{
-					_lednScoreVisitor.Enter -= value1;
+					_lednScoreVisitor.Enter -= enterHandler;
 				}
 				_lednScoreVisitor = value;
 				if (_lednScoreVisitor != null)
 				{
-					_lednScoreVisitor.Enter += value1;
+					_lednScoreVisitor.Enter += enterHandler;
 				}
 			}
 		}
@@ -909,15 +909,15 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = HighlightElement_Enter;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednScoreHome != null)
 				{
-					_lednScoreHome.Enter -= value1;
+					_lednScoreHome.Enter -= enterHandler;
 				}
 				_lednScoreHome = value;
 				if (_lednScoreHome != null)
 				{
-					_lednScoreHome.Enter += value1;
+					_lednScoreHome.Enter += enterHandler;
 				}
 			}
 		}
@@ -933,18 +933,18 @@ namespace Volleyball_Scoreboard_Standard
 			{
 				// The border shapes can take focus. They get the arrow-key and clear-highlight
 				// handlers like the buttons.
-				PreviewKeyDownEventHandler value1 = ArrowKeys_PreviewKeyDown;
-				EventHandler value2 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_shpOuter != null)
 				{
-					_shpOuter.PreviewKeyDown -= value1;
-					_shpOuter.Enter -= value2;
+					_shpOuter.PreviewKeyDown -= previewKeyDownHandler;
+					_shpOuter.Enter -= enterHandler;
 				}
 				_shpOuter = value;
 				if (_shpOuter != null)
 				{
-					_shpOuter.PreviewKeyDown += value1;
-					_shpOuter.Enter += value2;
+					_shpOuter.PreviewKeyDown += previewKeyDownHandler;
+					_shpOuter.Enter += enterHandler;
 				}
 			}
 		}
@@ -958,18 +958,18 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value1 = ArrowKeys_PreviewKeyDown;
-				EventHandler value2 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_shpInner != null)
 				{
-					_shpInner.PreviewKeyDown -= value1;
-					_shpInner.Enter -= value2;
+					_shpInner.PreviewKeyDown -= previewKeyDownHandler;
+					_shpInner.Enter -= enterHandler;
 				}
 				_shpInner = value;
 				if (_shpInner != null)
 				{
-					_shpInner.PreviewKeyDown += value1;
-					_shpInner.Enter += value2;
+					_shpInner.PreviewKeyDown += previewKeyDownHandler;
+					_shpInner.Enter += enterHandler;
 				}
 			}
 		}
@@ -996,15 +996,15 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = HighlightNothing_Enter;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_tsPeriodTime != null)
 				{
-					_tsPeriodTime.Enter -= value1;
+					_tsPeriodTime.Enter -= enterHandler;
 				}
 				_tsPeriodTime = value;
 				if (_tsPeriodTime != null)
 				{
-					_tsPeriodTime.Enter += value1;
+					_tsPeriodTime.Enter += enterHandler;
 				}
 			}
 		}
@@ -1018,21 +1018,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnScoreHomePlus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnScoreHomePlus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnScoreHomePlus1 != null)
 				{
-					_btnScoreHomePlus1.Click -= value1;
-					_btnScoreHomePlus1.PreviewKeyDown -= value2;
-					_btnScoreHomePlus1.Enter -= value3;
+					_btnScoreHomePlus1.Click -= clickHandler;
+					_btnScoreHomePlus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnScoreHomePlus1.Enter -= enterHandler;
 				}
 				_btnScoreHomePlus1 = value;
 				if (_btnScoreHomePlus1 != null)
 				{
-					_btnScoreHomePlus1.Click += value1;
-					_btnScoreHomePlus1.PreviewKeyDown += value2;
-					_btnScoreHomePlus1.Enter += value3;
+					_btnScoreHomePlus1.Click += clickHandler;
+					_btnScoreHomePlus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnScoreHomePlus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1046,21 +1046,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnScoreHomeMinus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnScoreHomeMinus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnScoreHomeMinus1 != null)
 				{
-					_btnScoreHomeMinus1.Click -= value1;
-					_btnScoreHomeMinus1.PreviewKeyDown -= value2;
-					_btnScoreHomeMinus1.Enter -= value3;
+					_btnScoreHomeMinus1.Click -= clickHandler;
+					_btnScoreHomeMinus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnScoreHomeMinus1.Enter -= enterHandler;
 				}
 				_btnScoreHomeMinus1 = value;
 				if (_btnScoreHomeMinus1 != null)
 				{
-					_btnScoreHomeMinus1.Click += value1;
-					_btnScoreHomeMinus1.PreviewKeyDown += value2;
-					_btnScoreHomeMinus1.Enter += value3;
+					_btnScoreHomeMinus1.Click += clickHandler;
+					_btnScoreHomeMinus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnScoreHomeMinus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1074,21 +1074,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnScoreVisitorMinus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnScoreVisitorMinus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnScoreVisitorMinus1 != null)
 				{
-					_btnScoreVisitorMinus1.Click -= value1;
-					_btnScoreVisitorMinus1.PreviewKeyDown -= value2;
-					_btnScoreVisitorMinus1.Enter -= value3;
+					_btnScoreVisitorMinus1.Click -= clickHandler;
+					_btnScoreVisitorMinus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnScoreVisitorMinus1.Enter -= enterHandler;
 				}
 				_btnScoreVisitorMinus1 = value;
 				if (_btnScoreVisitorMinus1 != null)
 				{
-					_btnScoreVisitorMinus1.Click += value1;
-					_btnScoreVisitorMinus1.PreviewKeyDown += value2;
-					_btnScoreVisitorMinus1.Enter += value3;
+					_btnScoreVisitorMinus1.Click += clickHandler;
+					_btnScoreVisitorMinus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnScoreVisitorMinus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1102,21 +1102,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnScoreVisitorPlus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnScoreVisitorPlus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnScoreVisitorPlus1 != null)
 				{
-					_btnScoreVisitorPlus1.Click -= value1;
-					_btnScoreVisitorPlus1.PreviewKeyDown -= value2;
-					_btnScoreVisitorPlus1.Enter -= value3;
+					_btnScoreVisitorPlus1.Click -= clickHandler;
+					_btnScoreVisitorPlus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnScoreVisitorPlus1.Enter -= enterHandler;
 				}
 				_btnScoreVisitorPlus1 = value;
 				if (_btnScoreVisitorPlus1 != null)
 				{
-					_btnScoreVisitorPlus1.Click += value1;
-					_btnScoreVisitorPlus1.PreviewKeyDown += value2;
-					_btnScoreVisitorPlus1.Enter += value3;
+					_btnScoreVisitorPlus1.Click += clickHandler;
+					_btnScoreVisitorPlus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnScoreVisitorPlus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1130,21 +1130,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnPeriodStartStop_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnPeriodStartStop_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnPeriodStartStop != null)
 				{
-					_btnPeriodStartStop.Click -= value1;
-					_btnPeriodStartStop.PreviewKeyDown -= value2;
-					_btnPeriodStartStop.Enter -= value3;
+					_btnPeriodStartStop.Click -= clickHandler;
+					_btnPeriodStartStop.PreviewKeyDown -= previewKeyDownHandler;
+					_btnPeriodStartStop.Enter -= enterHandler;
 				}
 				_btnPeriodStartStop = value;
 				if (_btnPeriodStartStop != null)
 				{
-					_btnPeriodStartStop.Click += value1;
-					_btnPeriodStartStop.PreviewKeyDown += value2;
-					_btnPeriodStartStop.Enter += value3;
+					_btnPeriodStartStop.Click += clickHandler;
+					_btnPeriodStartStop.PreviewKeyDown += previewKeyDownHandler;
+					_btnPeriodStartStop.Enter += enterHandler;
 				}
 			}
 		}
@@ -1158,21 +1158,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnPeriodReset_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnPeriodReset_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnPeriodReset != null)
 				{
-					_btnPeriodReset.Click -= value1;
-					_btnPeriodReset.PreviewKeyDown -= value2;
-					_btnPeriodReset.Enter -= value3;
+					_btnPeriodReset.Click -= clickHandler;
+					_btnPeriodReset.PreviewKeyDown -= previewKeyDownHandler;
+					_btnPeriodReset.Enter -= enterHandler;
 				}
 				_btnPeriodReset = value;
 				if (_btnPeriodReset != null)
 				{
-					_btnPeriodReset.Click += value1;
-					_btnPeriodReset.PreviewKeyDown += value2;
-					_btnPeriodReset.Enter += value3;
+					_btnPeriodReset.Click += clickHandler;
+					_btnPeriodReset.PreviewKeyDown += previewKeyDownHandler;
+					_btnPeriodReset.Enter += enterHandler;
 				}
 			}
 		}
@@ -1186,21 +1186,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnPeriodSet_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnPeriodSet_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnPeriodSet != null)
 				{
-					_btnPeriodSet.Click -= value1;
-					_btnPeriodSet.PreviewKeyDown -= value2;
-					_btnPeriodSet.Enter -= value3;
+					_btnPeriodSet.Click -= clickHandler;
+					_btnPeriodSet.PreviewKeyDown -= previewKeyDownHandler;
+					_btnPeriodSet.Enter -= enterHandler;
 				}
 				_btnPeriodSet = value;
 				if (_btnPeriodSet != null)
 				{
-					_btnPeriodSet.Click += value1;
-					_btnPeriodSet.PreviewKeyDown += value2;
-					_btnPeriodSet.Enter += value3;
+					_btnPeriodSet.Click += clickHandler;
+					_btnPeriodSet.PreviewKeyDown += previewKeyDownHandler;
+					_btnPeriodSet.Enter += enterHandler;
 				}
 			}
 		}
@@ -1214,21 +1214,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnNewGame_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnNewGame_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnNewGame != null)
 				{
-					_btnNewGame.Click -= value1;
-					_btnNewGame.PreviewKeyDown -= value2;
-					_btnNewGame.Enter -= value3;
+					_btnNewGame.Click -= clickHandler;
+					_btnNewGame.PreviewKeyDown -= previewKeyDownHandler;
+					_btnNewGame.Enter -= enterHandler;
 				}
 				_btnNewGame = value;
 				if (_btnNewGame != null)
 				{
-					_btnNewGame.Click += value1;
-					_btnNewGame.PreviewKeyDown += value2;
-					_btnNewGame.Enter += value3;
+					_btnNewGame.Click += clickHandler;
+					_btnNewGame.PreviewKeyDown += previewKeyDownHandler;
+					_btnNewGame.Enter += enterHandler;
 				}
 			}
 		}
@@ -1242,21 +1242,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnExit_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnExit_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnExit != null)
 				{
-					_btnExit.Click -= value1;
-					_btnExit.PreviewKeyDown -= value2;
-					_btnExit.Enter -= value3;
+					_btnExit.Click -= clickHandler;
+					_btnExit.PreviewKeyDown -= previewKeyDownHandler;
+					_btnExit.Enter -= enterHandler;
 				}
 				_btnExit = value;
 				if (_btnExit != null)
 				{
-					_btnExit.Click += value1;
-					_btnExit.PreviewKeyDown += value2;
-					_btnExit.Enter += value3;
+					_btnExit.Click += clickHandler;
+					_btnExit.PreviewKeyDown += previewKeyDownHandler;
+					_btnExit.Enter += enterHandler;
 				}
 			}
 		}
@@ -1270,21 +1270,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnGameClock_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnGameClock_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnGameClock != null)
 				{
-					_btnGameClock.Click -= value1;
-					_btnGameClock.PreviewKeyDown -= value2;
-					_btnGameClock.Enter -= value3;
+					_btnGameClock.Click -= clickHandler;
+					_btnGameClock.PreviewKeyDown -= previewKeyDownHandler;
+					_btnGameClock.Enter -= enterHandler;
 				}
 				_btnGameClock = value;
 				if (_btnGameClock != null)
 				{
-					_btnGameClock.Click += value1;
-					_btnGameClock.PreviewKeyDown += value2;
-					_btnGameClock.Enter += value3;
+					_btnGameClock.Click += clickHandler;
+					_btnGameClock.PreviewKeyDown += previewKeyDownHandler;
+					_btnGameClock.Enter += enterHandler;
 				}
 			}
 		}
@@ -1311,15 +1311,15 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = HighlightElement_Enter;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednGamesWonV != null)
 				{
-					_lednGamesWonV.Enter -= value1;
+					_lednGamesWonV.Enter -= enterHandler;
 				}
 				_lednGamesWonV = value;
 				if (_lednGamesWonV != null)
 				{
-					_lednGamesWonV.Enter += value1;
+					_lednGamesWonV.Enter += enterHandler;
 				}
 			}
 		}
@@ -1333,15 +1333,15 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = HighlightElement_Enter;
+				EventHandler enterHandler = HighlightElement_Enter;
 				if (_lednGamesWonH != null)
 				{
-					_lednGamesWonH.Enter -= value1;
+					_lednGamesWonH.Enter -= enterHandler;
 				}
 				_lednGamesWonH = value;
 				if (_lednGamesWonH != null)
 				{
-					_lednGamesWonH.Enter += value1;
+					_lednGamesWonH.Enter += enterHandler;
 				}
 			}
 		}
@@ -1355,21 +1355,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnGamesWonHPlus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnGamesWonHPlus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnGamesWonHPlus1 != null)
 				{
-					_btnGamesWonHPlus1.Click -= value1;
-					_btnGamesWonHPlus1.PreviewKeyDown -= value2;
-					_btnGamesWonHPlus1.Enter -= value3;
+					_btnGamesWonHPlus1.Click -= clickHandler;
+					_btnGamesWonHPlus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnGamesWonHPlus1.Enter -= enterHandler;
 				}
 				_btnGamesWonHPlus1 = value;
 				if (_btnGamesWonHPlus1 != null)
 				{
-					_btnGamesWonHPlus1.Click += value1;
-					_btnGamesWonHPlus1.PreviewKeyDown += value2;
-					_btnGamesWonHPlus1.Enter += value3;
+					_btnGamesWonHPlus1.Click += clickHandler;
+					_btnGamesWonHPlus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnGamesWonHPlus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1383,21 +1383,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnGamesWonVPlus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnGamesWonVPlus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnGamesWonVPlus1 != null)
 				{
-					_btnGamesWonVPlus1.Click -= value1;
-					_btnGamesWonVPlus1.PreviewKeyDown -= value2;
-					_btnGamesWonVPlus1.Enter -= value3;
+					_btnGamesWonVPlus1.Click -= clickHandler;
+					_btnGamesWonVPlus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnGamesWonVPlus1.Enter -= enterHandler;
 				}
 				_btnGamesWonVPlus1 = value;
 				if (_btnGamesWonVPlus1 != null)
 				{
-					_btnGamesWonVPlus1.Click += value1;
-					_btnGamesWonVPlus1.PreviewKeyDown += value2;
-					_btnGamesWonVPlus1.Enter += value3;
+					_btnGamesWonVPlus1.Click += clickHandler;
+					_btnGamesWonVPlus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnGamesWonVPlus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1411,21 +1411,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnSetWon_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnSetWon_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnSetWon != null)
 				{
-					_btnSetWon.Click -= value1;
-					_btnSetWon.PreviewKeyDown -= value2;
-					_btnSetWon.Enter -= value3;
+					_btnSetWon.Click -= clickHandler;
+					_btnSetWon.PreviewKeyDown -= previewKeyDownHandler;
+					_btnSetWon.Enter -= enterHandler;
 				}
 				_btnSetWon = value;
 				if (_btnSetWon != null)
 				{
-					_btnSetWon.Click += value1;
-					_btnSetWon.PreviewKeyDown += value2;
-					_btnSetWon.Enter += value3;
+					_btnSetWon.Click += clickHandler;
+					_btnSetWon.PreviewKeyDown += previewKeyDownHandler;
+					_btnSetWon.Enter += enterHandler;
 				}
 			}
 		}
@@ -1439,21 +1439,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnHelp_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnHelp_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnHelp != null)
 				{
-					_btnHelp.Click -= value1;
-					_btnHelp.PreviewKeyDown -= value2;
-					_btnHelp.Enter -= value3;
+					_btnHelp.Click -= clickHandler;
+					_btnHelp.PreviewKeyDown -= previewKeyDownHandler;
+					_btnHelp.Enter -= enterHandler;
 				}
 				_btnHelp = value;
 				if (_btnHelp != null)
 				{
-					_btnHelp.Click += value1;
-					_btnHelp.PreviewKeyDown += value2;
-					_btnHelp.Enter += value3;
+					_btnHelp.Click += clickHandler;
+					_btnHelp.PreviewKeyDown += previewKeyDownHandler;
+					_btnHelp.Enter += enterHandler;
 				}
 			}
 		}
@@ -1467,21 +1467,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value1 = ArrowKeys_PreviewKeyDown;
-				EventHandler value2 = HighlightNothing_Enter;
-				EventHandler value3 = btnOptions_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
+				EventHandler clickHandler = btnOptions_Click;
 				if (_btnOptions != null)
 				{
-					_btnOptions.PreviewKeyDown -= value1;
-					_btnOptions.Enter -= value2;
-					_btnOptions.Click -= value3;
+					_btnOptions.PreviewKeyDown -= previewKeyDownHandler;
+					_btnOptions.Enter -= enterHandler;
+					_btnOptions.Click -= clickHandler;
 				}
 				_btnOptions = value;
 				if (_btnOptions != null)
 				{
-					_btnOptions.PreviewKeyDown += value1;
-					_btnOptions.Enter += value2;
-					_btnOptions.Click += value3;
+					_btnOptions.PreviewKeyDown += previewKeyDownHandler;
+					_btnOptions.Enter += enterHandler;
+					_btnOptions.Click += clickHandler;
 				}
 			}
 		}
@@ -1495,24 +1495,24 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				PreviewKeyDownEventHandler value1 = ArrowKeys_PreviewKeyDown;
-				MouseEventHandler value2 = btnBuzzer_MouseUp;
-				MouseEventHandler value3 = btnBuzzer_MouseDown;
-				EventHandler value4 = HighlightNothing_Enter;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				MouseEventHandler mouseUpHandler = btnBuzzer_MouseUp;
+				MouseEventHandler mouseDownHandler = btnBuzzer_MouseDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnBuzzer != null)
 				{
-					_btnBuzzer.PreviewKeyDown -= value1;
-					_btnBuzzer.MouseUp -= value2;
-					_btnBuzzer.MouseDown -= value3;
-					_btnBuzzer.Enter -= value4;
+					_btnBuzzer.PreviewKeyDown -= previewKeyDownHandler;
+					_btnBuzzer.MouseUp -= mouseUpHandler;
+					_btnBuzzer.MouseDown -= mouseDownHandler;
+					_btnBuzzer.Enter -= enterHandler;
 				}
 				_btnBuzzer = value;
 				if (_btnBuzzer != null)
 				{
-					_btnBuzzer.PreviewKeyDown += value1;
-					_btnBuzzer.MouseUp += value2;
-					_btnBuzzer.MouseDown += value3;
-					_btnBuzzer.Enter += value4;
+					_btnBuzzer.PreviewKeyDown += previewKeyDownHandler;
+					_btnBuzzer.MouseUp += mouseUpHandler;
+					_btnBuzzer.MouseDown += mouseDownHandler;
+					_btnBuzzer.Enter += enterHandler;
 				}
 			}
 		}
@@ -1526,21 +1526,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnGamesWonHMinus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnGamesWonHMinus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnGamesWonHMinus1 != null)
 				{
-					_btnGamesWonHMinus1.Click -= value1;
-					_btnGamesWonHMinus1.PreviewKeyDown -= value2;
-					_btnGamesWonHMinus1.Enter -= value3;
+					_btnGamesWonHMinus1.Click -= clickHandler;
+					_btnGamesWonHMinus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnGamesWonHMinus1.Enter -= enterHandler;
 				}
 				_btnGamesWonHMinus1 = value;
 				if (_btnGamesWonHMinus1 != null)
 				{
-					_btnGamesWonHMinus1.Click += value1;
-					_btnGamesWonHMinus1.PreviewKeyDown += value2;
-					_btnGamesWonHMinus1.Enter += value3;
+					_btnGamesWonHMinus1.Click += clickHandler;
+					_btnGamesWonHMinus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnGamesWonHMinus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1554,21 +1554,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnGamesWonVMinus1_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnGamesWonVMinus1_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnGamesWonVMinus1 != null)
 				{
-					_btnGamesWonVMinus1.Click -= value1;
-					_btnGamesWonVMinus1.PreviewKeyDown -= value2;
-					_btnGamesWonVMinus1.Enter -= value3;
+					_btnGamesWonVMinus1.Click -= clickHandler;
+					_btnGamesWonVMinus1.PreviewKeyDown -= previewKeyDownHandler;
+					_btnGamesWonVMinus1.Enter -= enterHandler;
 				}
 				_btnGamesWonVMinus1 = value;
 				if (_btnGamesWonVMinus1 != null)
 				{
-					_btnGamesWonVMinus1.Click += value1;
-					_btnGamesWonVMinus1.PreviewKeyDown += value2;
-					_btnGamesWonVMinus1.Enter += value3;
+					_btnGamesWonVMinus1.Click += clickHandler;
+					_btnGamesWonVMinus1.PreviewKeyDown += previewKeyDownHandler;
+					_btnGamesWonVMinus1.Enter += enterHandler;
 				}
 			}
 		}
@@ -1582,21 +1582,21 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = btnTimeOut_Click;
-				PreviewKeyDownEventHandler value2 = ArrowKeys_PreviewKeyDown;
-				EventHandler value3 = HighlightNothing_Enter;
+				EventHandler clickHandler = btnTimeOut_Click;
+				PreviewKeyDownEventHandler previewKeyDownHandler = ArrowKeys_PreviewKeyDown;
+				EventHandler enterHandler = HighlightNothing_Enter;
 				if (_btnTimeOut != null)
 				{
-					_btnTimeOut.Click -= value1;
-					_btnTimeOut.PreviewKeyDown -= value2;
-					_btnTimeOut.Enter -= value3;
+					_btnTimeOut.Click -= clickHandler;
+					_btnTimeOut.PreviewKeyDown -= previewKeyDownHandler;
+					_btnTimeOut.Enter -= enterHandler;
 				}
 				_btnTimeOut = value;
 				if (_btnTimeOut != null)
 				{
-					_btnTimeOut.Click += value1;
-					_btnTimeOut.PreviewKeyDown += value2;
-					_btnTimeOut.Enter += value3;
+					_btnTimeOut.Click += clickHandler;
+					_btnTimeOut.PreviewKeyDown += previewKeyDownHandler;
+					_btnTimeOut.Enter += enterHandler;
 				}
 			}
 		}
@@ -1610,15 +1610,15 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = lblTimeout_Click;
+				EventHandler clickHandler = lblTimeout_Click;
 				if (_lblTimeout != null)
 				{
-					_lblTimeout.Click -= value1;
+					_lblTimeout.Click -= clickHandler;
 				}
 				_lblTimeout = value;
 				if (_lblTimeout != null)
 				{
-					_lblTimeout.Click += value1;
+					_lblTimeout.Click += clickHandler;
 				}
 			}
 		}
@@ -1632,18 +1632,18 @@ namespace Volleyball_Scoreboard_Standard
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = HighlightElement_Enter;
-				EventHandler value2 = ledtPeriodTime_Load;
+				EventHandler enterHandler = HighlightElement_Enter;
+				EventHandler loadHandler = ledtPeriodTime_Load;
 				if (_ledtPeriodTime != null)
 				{
-					_ledtPeriodTime.Enter -= value1;
-					_ledtPeriodTime.Load -= value2;
+					_ledtPeriodTime.Enter -= enterHandler;
+					_ledtPeriodTime.Load -= loadHandler;
 				}
 				_ledtPeriodTime = value;
 				if (_ledtPeriodTime != null)
 				{
-					_ledtPeriodTime.Enter += value1;
-					_ledtPeriodTime.Load += value2;
+					_ledtPeriodTime.Enter += enterHandler;
+					_ledtPeriodTime.Load += loadHandler;
 				}
 			}
 		}
