@@ -453,9 +453,8 @@ namespace Volleyball_Scoreboard_Standard
 				
 				// e.Cancel is a property and cannot be passed by ref, so it is copied to a local
 				// and written back after the call.
-				VolleyballScoreboardStandard oScoreboard = m_oScoreboard;
 				bool bCancel = e.Cancel;
-				oScoreboard.FormClosing(ref bCancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
+				m_oScoreboard.FormClosing(ref bCancel, m_oScoreboard.Options.ConfirmCloseScoreboard.Value);
 				e.Cancel = bCancel;
 			}
 		}
@@ -501,9 +500,6 @@ namespace Volleyball_Scoreboard_Standard
 			m_oLeftSetsWonHandler.ClearKey = oOptions.KeyClearValue.Value;
 			m_oRightScoreHandler.ClearKey = oOptions.KeyClearValue.Value;
 			m_oRightSetsWonHandler.ClearKey = oOptions.KeyClearValue.Value;
-			
-			// Clears the local reference only; the options object itself is left alone.
-			oOptions = null;
 			
 			// Options can disable controls such as the video player, so focus is moved off a
 			// control that can no longer take it.

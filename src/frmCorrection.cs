@@ -169,8 +169,6 @@ namespace Volleyball_Scoreboard_Standard
 			lblLeftSetsWon.Text = oOptions.TextSetsWon.Value;
 			lblRightSetsWon.Text = oOptions.TextSetsWon.Value;
 			lblPeriodTime.Text = oOptions.TextPeriodTime.Value;
-
-			oOptions = null;
 		}
 
 		private void m_oScoreboard_OptionsChanged(VolleyballScoreboardStandard sender)
@@ -185,9 +183,9 @@ namespace Volleyball_Scoreboard_Standard
 			// ShapeContainer shapes are scaled by CommonFunctions.ScaleShapes. A property cannot
 			// be passed by ref, so the container goes through a local and is written back before
 			// base scaling runs.
-			Microsoft.VisualBasic.PowerPacks.ShapeContainer s = ShapeContainer1;
-			CommonFunctions.ScaleShapes(ref s, factor, specified);
-			ShapeContainer1 = s;
+			Microsoft.VisualBasic.PowerPacks.ShapeContainer oShapeContainer = ShapeContainer1;
+			CommonFunctions.ScaleShapes(ref oShapeContainer, factor, specified);
+			ShapeContainer1 = oShapeContainer;
 			base.ScaleControl(factor, specified);
 		}
 	}
